@@ -1,0 +1,34 @@
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace CalviTec.Tests
+{
+    [Collection("ui")]
+    public class OpenFileTests
+    {
+        [Fact]
+        public void OpenedImageShowsAndRightKeyStepsToTheNextFile()
+        {
+            using (var ui = new Ui())
+            {
+                string a = ui.Picture("a.png", 64, 48);
+                string b = ui.Picture("b.png", 30, 20);
+                ui.Picture("c.png", 10, 10);
+
+                ui.Open(a);
+
+                PictureBox pbMain = ui.Get<PictureBox>("pbMain");
+                Assert.Equal(new System.Drawing.Size(64, 48), pbMain.Image.Size);
+                Assert.Equal("a.png - CalviTec", ui.Main.Text);
+                Assert.Equal(3, ui.Files.Length);
+
+                ui.Key(Keys.Right);
+
+                Assert.Equal("b.png - CalviTec", ui.Main.Text);
+                Assert.Equal(new System.Drawing.Size(30, 20), pbMain.Image.Size);
+                Assert.Equal(b, ui.Get<string>("openedPic"));
+            }
+        }
+    }
+}
