@@ -88,16 +88,22 @@ namespace CalviTec.Tests
             return path;
         }
 
-        public T Get<T>(string field) { return (T)typeof(frmMain).GetField(field, Any).GetValue(Main); }
+        /// <summary>A private field of any form.</summary>
+        public static T Field<T>(object form, string field) { return (T)form.GetType().GetField(field, Any).GetValue(form); }
 
-        public void Set(string field, object value) { typeof(frmMain).GetField(field, Any).SetValue(Main, value); }
-
-        public object Call(string method, params object[] args)
+        /// <summary>Calls a private method or handler of any form, then lets the window catch up.</summary>
+        public static object Invoke(object form, string method, params object[] args)
         {
-            object result = typeof(frmMain).GetMethod(method, Any).Invoke(Main, args);
+            object result = form.GetType().GetMethod(method, Any).Invoke(form, args);
             Application.DoEvents();
             return result;
         }
+
+        public T Get<T>(string field) { return Field<T>(Main, field); }
+
+        public void Set(string field, object value) { typeof(frmMain).GetField(field, Any).SetValue(Main, value); }
+
+        public object Call(string method, params object[] args) { return Invoke(Main, method, args); }
 
         /// <summary>Opens a file as the open dialog's OK button does.</summary>
         public void Open(string path)
