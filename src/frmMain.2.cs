@@ -518,47 +518,47 @@ namespace CalviTec
             try
             {
                 string currentName = lbPlaylist.SelectedItem.ToString();
-                openedPic = wmpOldPath + "\\" + currentName;
-                OpenedFileThisTime = new FileInfo(wmpOldPath + "\\" + currentName);
-                FileInfo file = new FileInfo(OpenedFileThisTime.Directory.ToString() + "\\" + currentName);
+                openedPic = wmpOldPath + Path.DirectorySeparatorChar + currentName;
+                OpenedFileThisTime = new FileInfo(wmpOldPath + Path.DirectorySeparatorChar + currentName);
+                FileInfo file = new FileInfo(OpenedFileThisTime.Directory.ToString() + Path.DirectorySeparatorChar + currentName);
                 if (mode == 1)
                 {
                     List<String> list = new List<string>();
                     foreach (String item in lbPlaylist.Items)
                     {
-                        list.Add(wmpOldPath + "\\" + item);
+                        list.Add(wmpOldPath + Path.DirectorySeparatorChar + item);
                     }
                     FilesInDirectory = list.ToArray();
-                    var x = OpenedFileThisTime.Directory.ToString() + "\\" + currentName;
+                    var x = OpenedFileThisTime.Directory.ToString() + Path.DirectorySeparatorChar + currentName;
                     ThisFileInIndex = Array.BinarySearch(FilesInDirectory, x);
                     lbPlaylist.SelectedIndex = Array.BinarySearch(FilesInDirectory, x);
-                    openImage(OpenedFileThisTime.Directory.ToString() + "\\" + currentName);
+                    openImage(OpenedFileThisTime.Directory.ToString() + Path.DirectorySeparatorChar + currentName);
                 }
                 else if (mode == 3)
                 {
                     List<String> list = new List<string>();
                     foreach (String item in lbPlaylist.Items)
                     {
-                        list.Add(wmpOldPath + "\\" + item);
+                        list.Add(wmpOldPath + Path.DirectorySeparatorChar + item);
                     }
                     FilesInDirectory = list.ToArray();
-                    var x = OpenedFileThisTime.Directory.ToString() + "\\" + currentName;
+                    var x = OpenedFileThisTime.Directory.ToString() + Path.DirectorySeparatorChar + currentName;
                     ThisFileInIndex = Array.BinarySearch(FilesInDirectory, x);
                     lbPlaylist.SelectedIndex = Array.BinarySearch(FilesInDirectory, x);
-                    openAudio(OpenedFileThisTime.Directory.ToString() + "\\" + currentName);
+                    openAudio(OpenedFileThisTime.Directory.ToString() + Path.DirectorySeparatorChar + currentName);
                 }
                 else if (mode == 2)
                 {
                     List<String> list = new List<string>();
                     foreach (String item in lbPlaylist.Items)
                     {
-                        list.Add(wmpOldPath + "\\" + item);
+                        list.Add(wmpOldPath + Path.DirectorySeparatorChar + item);
                     }
                     FilesInDirectory = list.ToArray();
-                    var x = OpenedFileThisTime.Directory.ToString() + "\\" + currentName;
+                    var x = OpenedFileThisTime.Directory.ToString() + Path.DirectorySeparatorChar + currentName;
                     ThisFileInIndex = Array.BinarySearch(FilesInDirectory, x);
                     lbPlaylist.SelectedIndex = Array.BinarySearch(FilesInDirectory, x);
-                    openVideo(OpenedFileThisTime.Directory.ToString() + "\\" + currentName);
+                    openVideo(OpenedFileThisTime.Directory.ToString() + Path.DirectorySeparatorChar + currentName);
                 }
                 else
                 {

@@ -76,9 +76,9 @@ namespace CalviTec
 				FileInfo currendfile = new FileInfo(oldPath);
 				// newName is taken as a bare file name. Passing a path or a new extension changes
 				// what the mode branches below find.
-				File.Move(oldPath,currendfile.Directory+"\\"+newName);
+				File.Move(oldPath,Path.Combine(currendfile.DirectoryName,newName));
 				
-				openedPic = currendfile.Directory+"\\"+newName;
+				openedPic = Path.Combine(currendfile.DirectoryName,newName);
 				OpenedFileThisTime = new FileInfo(openedPic);
 				
 				// The mode stays as it was before the rename, so a rename that changes the
@@ -817,7 +817,7 @@ namespace CalviTec
 					
 					// The menu caption is the last part of the stored path, which is the file
 					// name.
-					string[] arrayofitems = CalviTec.Properties.Settings.Default.firstAdvancedMenu.Split('\\');
+					string[] arrayofitems = CalviTec.Properties.Settings.Default.firstAdvancedMenu.Split(Path.DirectorySeparatorChar);
 					tsAdvanced1.Text = arrayofitems[arrayofitems.Length - 1];
 				}
 				
@@ -825,7 +825,7 @@ namespace CalviTec
 				{
 					tsAdvanced2.Visible = true;
 					
-					string[] arrayofitems = CalviTec.Properties.Settings.Default.secondAdvancedMenu.Split('\\');
+					string[] arrayofitems = CalviTec.Properties.Settings.Default.secondAdvancedMenu.Split(Path.DirectorySeparatorChar);
 					tsAdvanced2.Text = arrayofitems[arrayofitems.Length - 1];
 				}
 			}

@@ -234,7 +234,7 @@ namespace CalviTec
             {
                 try
                 {
-                    string tempOpenDir = openedPic.Substring(0, openedPic.LastIndexOf("\\"));
+                    string tempOpenDir = Path.GetDirectoryName(openedPic);
                     // Quotes keep folder paths with spaces as one argument to explorer.
                     startProcess("explorer", '"' + tempOpenDir + '"');
                 }
@@ -512,7 +512,7 @@ namespace CalviTec
             {
                 try
                 {
-                    string tempOpenDir = openedPic.Substring(0, openedPic.LastIndexOf("\\"));
+                    string tempOpenDir = Path.GetDirectoryName(openedPic);
                     startProcess("explorer", '"' + tempOpenDir + '"');
                 }
                 catch
@@ -813,7 +813,7 @@ namespace CalviTec
                 string selectedfile = lbPlaylist.SelectedItem.ToString();
                 // The full path is rebuilt from the playlist's folder and the row name, because
                 // rows show only file names.
-                OpenedFileThisTime = new FileInfo((wmpOldPath + "\\" + selectedfile));
+                OpenedFileThisTime = new FileInfo((wmpOldPath + Path.DirectorySeparatorChar + selectedfile));
                 // The index is read before removal so it matches the position in the player's
                 // playlist. This relies on both lists being in the same order.
                 fileindex = Array.IndexOf(FilesInDirectory, OpenedFileThisTime.ToString());
