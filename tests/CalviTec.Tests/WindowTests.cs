@@ -41,6 +41,7 @@ namespace CalviTec.Tests
                 Assert.Equal(FormBorderStyle.None, ui.Main.FormBorderStyle);
                 Assert.True(ui.Get<ToolStripButton>("btnClose").Visible);
                 Assert.True(ui.Get<ToolStripDropDownButton>("tsDownButtonAdvancedMenu").Visible);
+                Assert.Equal("tool.sh", ui.Get<ToolStripMenuItem>("tsAdvanced1").Text);
             }
         }
 

@@ -1,0 +1,92 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace CalviTec.Tests
+{
+    [Collection("ui")]
+    public class FileCommandTests
+    {
+        [Fact]
+        public void RenameReopensTheRenamedFileAtItsSortedIndex()
+        {
+            using (var ui = new Ui())
+            {
+                ui.Picture("a.png", 10, 10);
+                string b = ui.Picture("b.png", 20, 10);
+                ui.Picture("c.png", 30, 10);
+                ui.Open(b);
+
+                ui.Get<ToolStripTextBox>("tbNewFileName").Text = "z";
+                ui.Click("btnRename_Click");
+
+                string renamed = Path.Combine(ui.Folder, "z.png");
+                Assert.True(File.Exists(renamed));
+                Assert.False(File.Exists(b));
+                Assert.Equal("z.png - CalviTec", ui.Main.Text);
+                Assert.Equal(renamed, ui.Get<string>("openedPic"));
+                Assert.Equal(2, ui.Get<int>("ThisFileInIndex"));
+
+                ui.Key(Keys.Left);
+                Assert.Equal("c.png - CalviTec", ui.Main.Text);
+            }
+        }
+
+        [Fact]
+        public void RenameWithoutANameIsRefused()
+        {
+            using (var ui = new Ui())
+            {
+                string a = ui.Picture("a.png", 10, 10);
+                ui.Open(a);
+
+                ui.Click("btnRename_Click");
+
+                Assert.True(File.Exists(a));
+                Assert.Equal("You have to enter a file name.", ui.Get<ToolStripButton>("btnInformation").AccessibleDescription);
+            }
+        }
+
+        [Fact]
+        public void PlaylistRowOpensItsFile()
+        {
+            using (var ui = new Ui(new Dictionary<string, string> { { "playListImages", "1" } }))
+            {
+                string a = ui.Picture("a.png", 10, 10);
+                ui.Picture("b.png", 20, 10);
+                ui.Open(a);
+                ListBox list = ui.Get<ListBox>("lbPlaylist");
+                Assert.Equal(new[] { "a.png", "b.png" }, list.Items.Cast<string>());
+
+                list.SelectedIndex = 1;
+                ui.Call("listBox1_MouseDoubleClick", null, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+
+                Assert.Equal("b.png - CalviTec", ui.Main.Text);
+                Assert.Equal(Path.Combine(ui.Folder, "b.png"), ui.Get<string>("openedPic"));
+                Assert.Equal(1, ui.Get<int>("ThisFileInIndex"));
+            }
+        }
+
+        [Fact]
+        public void DeletingAPlaylistRowRemovesIt()
+        {
+            using (var ui = new Ui(new Dictionary<string, string> { { "playListImages", "1" } }))
+            {
+                string a = ui.Picture("a.png", 10, 10);
+                string b = ui.Picture("b.png", 20, 10);
+                ui.Picture("c.png", 30, 10);
+                ui.Open(a);
+                ListBox list = ui.Get<ListBox>("lbPlaylist");
+
+                list.SelectedIndex = 1;
+                ui.Click("toolStripMenuItem13_Click");
+
+                Assert.Equal(new[] { "a.png", "c.png" }, list.Items.Cast<string>());
+                Assert.DoesNotContain(b, ui.Files);
+                Assert.True(File.Exists(b));
+            }
+        }
+    }
+}
