@@ -320,10 +320,15 @@ namespace CalviTec
 
                 try
                 {
+                    // Audio and video are copied as they are; only pictures are saved from pbMain.
+                    if (mode == 2 || mode == 3)
+                    {
+                        File.Copy(openedPic, convertDialog.FileName, true);
+                    }
                     // The save format is chosen by comparing the whole filter string. These
                     // literals must stay identical to the ones set in sfd1showdialog, or the save
                     // falls through to the default format.
-                    if (convertDialog.Filter == "GIF files|*.gif")
+                    else if (convertDialog.Filter == "GIF files|*.gif")
                     {
                         img.Save(convertDialog.FileName, ImageFormat.Gif);
                     }

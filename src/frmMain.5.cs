@@ -177,6 +177,7 @@ namespace CalviTec
                 lbPlaylist.VisibleChanged += new System.EventHandler(this.lbPlaylist_VisibleChanged);
                 lbPlaylist.KeyDown += new KeyEventHandler(this.lbPlaylist_KeyDown);
                 lbPlaylist.MouseDoubleClick += new MouseEventHandler(this.listBox1_MouseDoubleClick);
+                lbPlaylist.MouseDown += new MouseEventHandler(this.lbPlaylist_MouseDown);
                 this.Controls.Add(lbPlaylist);
                 // The list is brought to the front first, and then the player above it, so the
                 // player keeps the top of the z-order.
