@@ -400,6 +400,8 @@ namespace CalviTec
                         }
                     }
                 }
+                // Closing the reader hands its connection back; left open, the third check waits for one.
+                reader.Close();
 
                 serverUpdateVer = new Version(serverMajor, serverMinor, serverBuild, serverRevision);
 
