@@ -93,5 +93,18 @@ namespace CalviTec.Tests
                     Assert.Contains(key, text);
             }
         }
+
+        [Fact]
+        public void InformationButtonShowsTheLastMessage()
+        {
+            using (var ui = new Ui())
+            {
+                ui.Click("btnRandom_Click");
+                ui.Click("btnInformation_Click");
+
+                Assert.Equal(new[] { "CalviTec: Please open an image." }, ui.Messages);
+                Assert.False(ui.Get<ToolStripButton>("btnInformation").Visible);
+            }
+        }
     }
 }
