@@ -88,5 +88,64 @@ namespace CalviTec.Tests
                 Assert.True(File.Exists(b));
             }
         }
+
+        [Fact]
+        public void DeletingAnImageAsksFirstThenShowsAnother()
+        {
+            using (var ui = new Ui())
+            {
+                ui.Picture("a.png", 10, 10);
+                string b = ui.Picture("b.png", 10, 10);
+                ui.Picture("c.png", 10, 10);
+                ui.Open(b);
+
+                ui.Answers.Enqueue(DialogResult.No);
+                ui.Click("btnDelete_Click");
+                Assert.True(File.Exists(b));
+
+                ui.Answers.Enqueue(DialogResult.Yes);
+                ui.Key(Keys.Delete);
+                Assert.False(File.Exists(b));
+                Assert.Equal(2, ui.Files.Length);
+                Assert.Equal("a.png - CalviTec", ui.Main.Text);
+            }
+        }
+
+        [Fact]
+        public void ConvertIntoJpgWritesAJpegFile()
+        {
+            using (var ui = new Ui())
+            {
+                ui.Open(ui.Picture("a.png", 30, 20));
+                ui.Answers.Enqueue(DialogResult.Cancel);
+                ui.Click("intoJPGToolStripMenuItem_Click_1");
+                var dialog = ui.Get<SaveFileDialog>("convertDialog");
+                Assert.Equal("JPEG files|*.jpg;*.jpeg", dialog.Filter);
+
+                dialog.FileName = Path.Combine(ui.Folder, "out.jpg");
+                ui.Call("saveFileDialog1_FileOk", null, new System.ComponentModel.CancelEventArgs());
+
+                byte[] written = File.ReadAllBytes(dialog.FileName);
+                Assert.Equal(new byte[] { 0xFF, 0xD8 }, written.Take(2));
+            }
+        }
+
+        [Fact]
+        public void CopyToClipboardAndPropertiesNameTheOpenFile()
+        {
+            using (var ui = new Ui())
+            {
+                string a = ui.Picture("a.png", 30, 20);
+                ui.Open(a);
+
+                ui.Click("itmRCCopy_Click");
+                Assert.Equal(new[] { a }, Clipboard.GetFileDropList().Cast<string>());
+
+                ui.Click("eigenschaftenToolStripMenuItem_Click");
+                string shown = Assert.Single(ui.Messages);
+                Assert.Contains("Name: a.png", shown);
+                Assert.Contains("Size: 30x20", shown);
+            }
+        }
     }
 }

@@ -27,11 +27,13 @@ namespace CalviTec.Tests
         /// <summary>The answer given to the next modal boxes, in turn; Yes once they run out.</summary>
         public readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
 
-        public Ui(Dictionary<string, string> settings = null)
+        /// <summary>Without settings the defaults are written; keepSettings starts from the settings.xml the last window wrote.</summary>
+        public Ui(Dictionary<string, string> settings = null, bool keepSettings = false)
         {
             Directory.CreateDirectory(Folder);
             Settings.Default.Reset();
-            WriteSettings(settings ?? new Dictionary<string, string>());
+            if (!keepSettings)
+                WriteSettings(settings ?? new Dictionary<string, string>());
             closer.Tick += CloseModal;
             closer.Start();
             Main = new frmMain();
