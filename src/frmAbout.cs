@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -7,17 +6,9 @@ namespace CalviTec
 {
     public class frmAbout : Form
     {
-        private IContainer components;
         private Label lblName;
         private Label lblKeys;
         private Button btnOK;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-                components.Dispose();
-            base.Dispose(disposing);
-        }
 
         private void InitializeComponent()
         {

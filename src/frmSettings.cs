@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -7,20 +6,12 @@ namespace CalviTec
 {
     public class frmSettings : Form
     {
-        private IContainer components;
         private PropertyGrid pgSettings;
 
         /// <summary>
         /// Raised when the window has closed, so that frmMain re-applies the changed settings.
         /// </summary>
         public event EventHandler<EventArgs> SettingsClose;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-                components.Dispose();
-            base.Dispose(disposing);
-        }
 
         private void InitializeComponent()
         {

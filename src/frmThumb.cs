@@ -8,7 +8,6 @@ namespace CalviTec
 {
     public class frmThumb : Form
     {
-        private IContainer components;
         private PictureBox pbPreview;
         private Label lblWidth;
         private NumericUpDown nudWidth;
@@ -23,8 +22,6 @@ namespace CalviTec
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && components != null)
-                components.Dispose();
             if (disposing && original != null)
                 original.Dispose();
             base.Dispose(disposing);

@@ -40,13 +40,6 @@ namespace WMPLib
     {
         private readonly List<IWMPMedia> items = new List<IWMPMedia>();
 
-        public WMPPlaylist(string name)
-        {
-            this.name = name;
-        }
-
-        public string name { get; }
-
         public int count { get { return items.Count; } }
 
         public IWMPMedia this[int lIndex] { get { return items[lIndex]; } }
@@ -64,7 +57,7 @@ namespace WMPLib
     {
         public IWMPPlaylist newPlaylist(string bstrName)
         {
-            return new WMPPlaylist(bstrName);
+            return new WMPPlaylist();
         }
     }
 
@@ -117,7 +110,7 @@ namespace AxWMPLib
 
     public class AxWindowsMediaPlayer : Control, ISupportInitialize
     {
-        private WMPLib.IWMPPlaylist playlist = new WMPLib.WMPPlaylist("");
+        private WMPLib.IWMPPlaylist playlist = new WMPLib.WMPPlaylist();
         private WMPLib.IWMPMedia media;
 
         public AxWindowsMediaPlayer()
@@ -148,7 +141,6 @@ namespace AxWMPLib
         /// </summary>
         public string URL
         {
-            get { return media == null ? "" : media.sourceURL; }
             set { currentPlaylist = newPlaylist("", value); }
         }
 

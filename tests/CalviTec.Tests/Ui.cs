@@ -103,8 +103,6 @@ namespace CalviTec.Tests
 
         public T Get<T>(string field) { return Field<T>(Main, field); }
 
-        public void Set(string field, object value) { typeof(frmMain).GetField(field, Any).SetValue(Main, value); }
-
         public object Call(string method, params object[] args) { return Invoke(Main, method, args); }
 
         /// <summary>Opens a file as the open dialog's OK button does.</summary>
