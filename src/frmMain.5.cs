@@ -421,6 +421,10 @@ namespace CalviTec
             if (mode == 1 && openedPic != null)
             {
                 savechange = true;
+                // libgdiplus aborts when it rotates a 24-bit bitmap that has been drawn, so a fresh copy is rotated.
+                Image drawn = pbMain.Image;
+                pbMain.Image = (Image)drawn.Clone();
+                drawn.Dispose();
                 pbMain.Image.RotateFlip(RotateFlipType.Rotate90FlipNone);
                 pbMain.Refresh();
             }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -80,9 +81,10 @@ namespace CalviTec.Tests
         {
             using (var ui = new Ui())
             {
-                string a = ui.Picture("a.png", 40, 20);
+                string a = ui.Picture("a.jpg", 40, 20, ImageFormat.Jpeg);
                 ui.Open(a);
                 PictureBox pbMain = ui.Get<PictureBox>("pbMain");
+                pbMain.Refresh();
 
                 ui.Click("btnRotate_Click");
                 Assert.Equal(new Size(20, 40), pbMain.Image.Size);
@@ -111,8 +113,9 @@ namespace CalviTec.Tests
         {
             using (var ui = new Ui())
             {
-                string a = ui.Picture("a.png", 40, 20);
+                string a = ui.Picture("a.jpg", 40, 20, ImageFormat.Jpeg);
                 ui.Open(a);
+                ui.Get<PictureBox>("pbMain").Refresh();
                 ui.Click("itmRCRotate_Click");
 
                 ui.Answers.Enqueue(DialogResult.Yes);
@@ -120,7 +123,10 @@ namespace CalviTec.Tests
 
                 Assert.Contains(ui.Messages, m => m.Contains("Do you want to save the changes to \n" + a));
                 using (var saved = new Bitmap(a))
+                {
                     Assert.Equal(new Size(20, 40), saved.Size);
+                    Assert.Equal(ImageFormat.Jpeg, saved.RawFormat);
+                }
             }
         }
     }
