@@ -199,6 +199,9 @@ namespace CalviTec
             }
             catch
             {
+                // A value that fails to convert skips the Close above; left open, the reader
+                // keeps saveSettingsXML from writing the file.
+                if (reader != null) reader.Close();
                 showinfobtn("Could not open settings.xml, creating new one. If you're experiencing this problem more often, please contact the support.", 3);
             }
         }
@@ -312,6 +315,7 @@ namespace CalviTec
                 writer.WriteEndElement();
 
                 writer.Flush();
+                writer.Close();
             }
         }
 

@@ -32,7 +32,17 @@ namespace CalviTec.Tests
             {
                 Assert.Empty(Application.OpenForms.OfType<frmFirstUse>());
                 Assert.Equal(new Size(400, 300), ui.Main.Size);
+                ui.Main.Close();
             }
+        }
+
+        [Fact]
+        public void ASettingThatFailsToReadLeavesTheFileFreeToBeWrittenAtClosing()
+        {
+            using (var ui = new Ui(new Dictionary<string, string> { { "playlistLength", "wide" } }))
+                ui.Main.Close();
+
+            Assert.Contains("<playlistLength value=\"220\" />", File.ReadAllText("settings.xml"));
         }
     }
 }

@@ -121,9 +121,6 @@ namespace CalviTec.Tests
         public void Dispose()
         {
             closer.Stop();
-            // frmMain leaves settings.xml open after writing it, as the program ends then.
-            var writer = Get<System.Xml.XmlWriter>("writer");
-            if (writer != null) writer.Close();
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Dispose();
             closer.Dispose();
