@@ -368,7 +368,7 @@ namespace CalviTec
         {
             try
             {
-                XmlReader reader = XmlReader.Create("http://mediaapp.example/downloads/update.xml");
+                XmlReader reader = XmlReader.Create("https://mediaapp.example/downloads/update.xml");
 
                 string[] currentText = this.AccessibleDescription.Split('.');
                 Version localUpdateVer = new Version(Convert.ToInt32(currentText[0]), Convert.ToInt32(currentText[1]), Convert.ToInt32(currentText[2]), Convert.ToInt32(currentText[3]));
@@ -480,11 +480,11 @@ namespace CalviTec
 
                 if (dlgR == DialogResult.Yes && !portableVersion)
                 {
-                    startProcess("explorer", "http://www.mediaapp.example/downloads/mediaapp_setup.exe");
+                    startProcess("explorer", "https://www.mediaapp.example/downloads/mediaapp_setup.exe");
                 }
                 if (dlgR == DialogResult.Yes && portableVersion)
                 {
-                    startProcess("explorer", "http://www.mediaapp.example/downloads/mediaapp_portable.zip");
+                    startProcess("explorer", "https://www.mediaapp.example/downloads/mediaapp_portable.zip");
                 }
                 if (hpR == DialogResult.Yes)
                 {

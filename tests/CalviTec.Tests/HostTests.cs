@@ -11,12 +11,12 @@ namespace CalviTec.Tests
     public class HostTests
     {
         [Theory]
-        [InlineData("1.5.0.0", false, "A new update is available!", "Latest Version: 1.5.0.0", "explorer http://www.mediaapp.example/downloads/mediaapp_portable.zip")]
-        [InlineData("1.4.3.999", false, "A new update is available!", "Latest Version: 1.4.3\n", "explorer http://www.mediaapp.example/downloads/mediaapp_portable.zip")]
+        [InlineData("1.5.0.0", false, "A new update is available!", "Latest Version: 1.5.0.0", "explorer https://www.mediaapp.example/downloads/mediaapp_portable.zip")]
+        [InlineData("1.4.3.999", false, "A new update is available!", "Latest Version: 1.4.3\n", "explorer https://www.mediaapp.example/downloads/mediaapp_portable.zip")]
         [InlineData("1.4.2.999", false, "You are already using the newest version.", "Your Version: 1.4.2\n", null)]
         [InlineData("1.0.0.0", false, "There was an Error.", "Latest Version: 1.0.0.0", "explorer http://www.mediaapp.example/")]
         [InlineData(null, false, "There was an Error.", "Your Version: 1.4.2.999", "explorer http://www.mediaapp.example/")]
-        [InlineData("1.5.0.0", true, "A new portable update is available!", "Changelog: Fixes \n", "explorer http://www.mediaapp.example/downloads/mediaapp_portable.zip")]
+        [InlineData("1.5.0.0", true, "A new portable update is available!", "Changelog: Fixes \n", "explorer https://www.mediaapp.example/downloads/mediaapp_portable.zip")]
         public void UpdateCheckComparesTheServersVersionWithItsOwn(string server, bool silent, string message, string detail, string handedOn)
         {
             using (var hosts = new Hosts())
