@@ -60,12 +60,12 @@ namespace CalviTec
 		/// </summary>
 		private void renameFile(string newName){
 			
-			// Any failure, including an existing target name or no image loaded, ends in the
-			// generic error message.
+			// Any failure, including an existing target name, ends in the generic error message.
 			try{
 				
 				// https://stackoverflow.com/a/13231699
-				pbMain.Image.Dispose();
+				// Audio and video may have no picture to release.
+				if(pbMain.Image != null) pbMain.Image.Dispose();
 				
 				// https://stackoverflow.com/a/29824575
 				wmpMain.URL = null;
@@ -131,6 +131,9 @@ namespace CalviTec
 				}
 			}
 			catch{
+				// The released picture is shown again from the file, which a failed move left
+				// where it was.
+				if(mode == 1) openImage(openedPic);
 				// Show message
 				showinfobtn("There was an error. Maybe the file is currupt or was deleted. Please try again or contact the support: support@helpdesk.example.",3);
 			}
@@ -142,7 +145,8 @@ namespace CalviTec
 		/// </summary>
 		private void frmMain_Resize(object sender, System.EventArgs e)
 		{
-			if(mode == 1 && openedPic != null)
+			// After a picture failed to load or was deleted, the box may have no image to fit.
+			if(mode == 1 && openedPic != null && pbMain.Image != null)
 			{
 				if(pbMain.Size.Height > pbMain.Image.Size.Height && pbMain.Size.Width > pbMain.Image.Size.Width)
 				{
@@ -390,9 +394,12 @@ namespace CalviTec
 
 				// Bild in picturebox
 				pbMain.Dock = DockStyle.Fill;
-				// The Bitmap keeps the file locked until it is disposed. renameFile relies on that
-				// dispose before it moves the file.
-				pbMain.Image = new Bitmap(file);
+				// The Bitmap is made from a copy of the file in memory, so it holds no lock on the
+				// file, which stays free to be saved over, renamed or deleted. The picture shown
+				// before is released at once.
+				Image shownPic = pbMain.Image;
+				pbMain.Image = new Bitmap(new MemoryStream(File.ReadAllBytes(file)));
+				if(shownPic != null) shownPic.Dispose();
 				openedPic = file;
 				
 				//https://stackoverflow.com/a/14825599
@@ -433,8 +440,8 @@ namespace CalviTec
 				FileInfo fInfo = new FileInfo (file);
 				this.Text = fInfo.Name + " - CalviTec";
 				
-				// Stop Animation - should only be visible on gifs
-				if (fInfo.Extension == ".gif")
+				// Stop Animation - should only be visible on gifs, whatever the case of the extension
+				if (fInfo.Extension.ToLowerInvariant() == ".gif")
 				{
 					btnStopAnimation.Visible = true;
 					lblPlaceholder3.Visible = true;

@@ -979,10 +979,10 @@ namespace CalviTec
 
         private void startStopAnimation()
         {
-            FileInfo info = new FileInfo(openedPic);
-            // The comparison is case-sensitive, so ".GIF" is rejected. Pausing works by disabling
-            // pbMain, which stops a PictureBox from animating the GIF.
-            if (info.Extension == ".gif")
+            // Without an open file there is nothing to pause. The comparison ignores case, so
+            // ".GIF" counts too. Pausing works by disabling pbMain, which stops a PictureBox from
+            // animating the GIF.
+            if (openedPic != null && new FileInfo(openedPic).Extension.ToLowerInvariant() == ".gif")
             {
                 if (pbMain.Enabled == true)
                 {

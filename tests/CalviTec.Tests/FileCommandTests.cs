@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -35,17 +36,47 @@ namespace CalviTec.Tests
         }
 
         [Fact]
-        public void RenameWithoutANameIsRefused()
+        public void RenameWithoutANameOrToATakenNameIsRefused()
         {
             using (var ui = new Ui())
             {
-                string a = ui.Picture("a.png", 10, 10);
-                ui.Open(a);
+                ui.Picture("a.png", 10, 10);
+                string b = ui.Picture("b.png", 20, 10);
+                ui.Open(b);
 
                 ui.Click("btnRename_Click");
 
-                Assert.True(File.Exists(a));
+                Assert.True(File.Exists(b));
                 Assert.Equal("You have to enter a file name.", ui.Get<ToolStripButton>("btnInformation").AccessibleDescription);
+
+                ui.Get<ToolStripTextBox>("tbNewFileName").Text = "a";
+                ui.Click("btnRename_Click");
+
+                Assert.True(File.Exists(b));
+                Assert.StartsWith("There was an error.", ui.Get<ToolStripButton>("btnInformation").AccessibleDescription);
+                PictureBox pbMain = ui.Get<PictureBox>("pbMain");
+                Assert.Equal(new Size(20, 10), pbMain.Image.Size);
+                pbMain.Refresh();
+            }
+        }
+
+        [Fact]
+        public void AfterTheOnlyPictureIsDeletedTheWindowResizesAndAudioIsRenamed()
+        {
+            using (var ui = new Ui())
+            {
+                string only = ui.Picture("only.png", 10, 10);
+                ui.Open(only);
+                ui.Answers.Enqueue(DialogResult.Yes);
+                ui.Key(Keys.Delete);
+                Assert.False(File.Exists(only));
+
+                ui.Main.Size = new Size(500, 400);
+
+                ui.Open(ui.Media("song.wav"));
+                ui.Get<ToolStripTextBox>("tbNewFileName").Text = "tune";
+                ui.Click("btnRename_Click");
+                Assert.True(File.Exists(Path.Combine(ui.Folder, "tune.wav")));
             }
         }
 

@@ -22,12 +22,16 @@ namespace CalviTec.Tests
                 Assert.Equal(new System.Drawing.Size(64, 48), pbMain.Image.Size);
                 Assert.Equal("a.png - CalviTec", ui.Main.Text);
                 Assert.Equal(3, ui.Files.Length);
+                System.Drawing.Image first = pbMain.Image;
 
                 ui.Key(Keys.Right);
 
                 Assert.Equal("b.png - CalviTec", ui.Main.Text);
                 Assert.Equal(new System.Drawing.Size(30, 20), pbMain.Image.Size);
                 Assert.Equal(b, ui.Get<string>("openedPic"));
+                // The picture shown before is released, not left to the garbage collector.
+                Assert.Throws<System.ArgumentException>(() => first.Width);
+
             }
         }
     }

@@ -109,6 +109,29 @@ namespace CalviTec.Tests
         }
 
         [Fact]
+        public void GifAnimationPausesAndResumesWhateverTheCaseOfItsExtension()
+        {
+            using (var ui = new Ui())
+            {
+                // Deleting a video leaves no file open.
+                ui.Open(ui.Media("a.mp4"));
+                ui.Answers.Enqueue(DialogResult.Yes);
+                ui.Key(Keys.Delete);
+                ui.Key(Keys.Pause);
+                Assert.Equal("This Pause/Resume function is restricted to GIF files.", ui.Get<ToolStripButton>("btnInformation").AccessibleDescription);
+
+                ui.Open(ui.Picture("B.GIF", 10, 10, ImageFormat.Gif));
+                PictureBox pbMain = ui.Get<PictureBox>("pbMain");
+                Assert.True(ui.Get<ToolStripButton>("btnStopAnimation").Visible);
+
+                ui.Key(Keys.Pause);
+                Assert.False(pbMain.Enabled);
+                ui.Click("btnStopAnimation_Click");
+                Assert.True(pbMain.Enabled);
+            }
+        }
+
+        [Fact]
         public void ClosingAfterARotationSavesThePictureWhenAsked()
         {
             using (var ui = new Ui())
