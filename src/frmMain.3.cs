@@ -174,8 +174,8 @@ namespace CalviTec
 			
 			try
 			{	
-				openedPic = files[0];
-				OpenedFileThisTime = new FileInfo(openedPic);
+				// The type is checked first, so that a file of no supported type changes nothing.
+				string extension = new FileInfo(files[0]).Extension;
 				
 				// List.Contains compares case-sensitively, so every accepted spelling of an
 				// extension is listed. A mixed-case name such as ".Jpg" matches no list.
@@ -183,17 +183,21 @@ namespace CalviTec
 				List<string> mp3Strings = new List<string>() {".mp3", ".MP3", ".wma", ".WMA", ".wav", ".WAV", ".m4a", ".M4A"};
 				List<string> aviStrings = new List<string>() {".mp4", ".MP4", ".wmv", ".WMV", ".avi", ".AVI", ".mpg", ".MPG", ".mov", ".MOV", ".m4v", ".M4V", ".webm", ".WEBM", ".WebM"};
 				
-				if(imageStrings.Contains(OpenedFileThisTime.Extension)){
-					// If no list matches, mode keeps its previous value. The error and close
-					// branch is reached only while mode is still at a value other than 1 to 3.
+				if(imageStrings.Contains(extension)){
 					mode = 1;
 				}
-				else if(mp3Strings.Contains(OpenedFileThisTime.Extension)){
+				else if(mp3Strings.Contains(extension)){
 					mode = 2;
 				}
-				else if(aviStrings.Contains(OpenedFileThisTime.Extension)){
+				else if(aviStrings.Contains(extension)){
 					mode = 3;
 				}
+				else{
+					showinfobtn("This file format is not supported. Please open a supported file.",1);
+					return;
+				}
+				openedPic = files[0];
+				OpenedFileThisTime = new FileInfo(openedPic);
 				
 				if(mode == 1){
 					
@@ -542,8 +546,8 @@ namespace CalviTec
 		{
 			//https://stackoverflow.com/a/3943992
 			try{
-				openedPic = openFile.FileName;
-				OpenedFileThisTime = new FileInfo(openedPic);
+				// The type is checked first, so that a file of no supported type changes nothing.
+				string extension = new FileInfo(openFile.FileName).Extension;
 				
 				List<string> imageStrings;
 				List<string> mp3Strings;
@@ -562,15 +566,21 @@ namespace CalviTec
 					aviStrings = new List<string>() {".mp4", ".MP4", ".wmv", ".WMV", ".avi", ".AVI", ".mpg", ".MPG", ".mov", ".MOV", ".m4v", ".M4V", ".webm", ".WEBM", ".WebM", ".flv", ".FLV", ".mkv", ".MKV", ".ogm", ".OGM"};
 				}
 				
-				if(imageStrings.Contains(OpenedFileThisTime.Extension)){
+				if(imageStrings.Contains(extension)){
 					mode = 1;
 				}
-				else if(mp3Strings.Contains(OpenedFileThisTime.Extension)){
+				else if(mp3Strings.Contains(extension)){
 					mode = 2;
 				}
-				else if(aviStrings.Contains(OpenedFileThisTime.Extension)){
+				else if(aviStrings.Contains(extension)){
 					mode = 3;
 				}
+				else{
+					showinfobtn("This file format is not supported. Please open a supported file.",1);
+					return;
+				}
+				openedPic = openFile.FileName;
+				OpenedFileThisTime = new FileInfo(openedPic);
 				
 				if(mode == 1){
 					

@@ -32,6 +32,12 @@ namespace CalviTec.Tests
                 // The picture shown before is released, not left to the garbage collector.
                 Assert.Throws<System.ArgumentException>(() => first.Width);
 
+                // A file of no supported type, typed into the dialog, changes nothing.
+                string notes = Path.Combine(ui.Folder, "notes.txt");
+                File.WriteAllText(notes, "notes");
+                ui.Open(notes);
+                Assert.Equal(b, ui.Get<string>("openedPic"));
+                Assert.Equal("b.png - CalviTec", ui.Main.Text);
             }
         }
     }

@@ -34,18 +34,28 @@ namespace CalviTec.Tests
         }
 
         [Fact]
-        public void DroppedFileOpensWithItsFolder()
+        public void DroppedFileOpensWithItsFolderAndAnUnsupportedOneChangesNothing()
         {
             using (var ui = new Ui())
             {
                 string a = ui.Picture("a.png", 10, 10);
                 ui.Picture("b.png", 10, 10);
-                var data = new DataObject(DataFormats.FileDrop, new[] { a });
+                string notes = Path.Combine(ui.Folder, "notes.txt");
+                File.WriteAllText(notes, "notes");
+                void Drop(string file) => ui.Call("frmMain_DragDrop", null, new DragEventArgs(
+                    new DataObject(DataFormats.FileDrop, new[] { file }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
 
-                ui.Call("frmMain_DragDrop", null, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+                Drop(notes);
+                Assert.False(ui.Main.IsDisposed);
+                Drop(a);
 
                 Assert.Equal("a.png - CalviTec", ui.Main.Text);
                 Assert.Equal(2, ui.Files.Length);
+
+                Drop(notes);
+                Assert.Equal(a, ui.Get<string>("openedPic"));
+                Assert.Equal("This file format is not supported. Please open a supported file.", ui.Get<ToolStripButton>("btnInformation").AccessibleDescription);
+                Assert.Empty(ui.Messages);
             }
         }
 
