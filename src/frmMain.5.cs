@@ -322,9 +322,8 @@ namespace CalviTec
             if (lbPlaylist.Visible == true)
             {
                 object searchedfile = openedPic;
-                // BinarySearch assumes FilesInDirectory is sorted in the same order the comparer
-                // uses. A path not in the array gives a negative result instead of an index.
-                lbPlaylist.SelectedIndex = Array.BinarySearch(FilesInDirectory, searchedfile);
+                // A path not in the array gives -1, which leaves no row selected.
+                lbPlaylist.SelectedIndex = Array.IndexOf(FilesInDirectory, searchedfile);
             }
         }
 
@@ -806,14 +805,14 @@ namespace CalviTec
 
         private void deletePLItem()
         {
-            // fileindex stays 0 when no file is open; the player removal below is skipped in that
-            // case.
-            int fileindex = 0;
+            // fileindex stays -1 when no file is open or no row is selected; the player removal
+            // below is skipped in that case.
+            int fileindex = -1;
             if (openedPic == null)
             {
                 showinfobtn("Please open a file and try again.", 1);
             }
-            else
+            else if (lbPlaylist.SelectedItem != null)
             {
                 string selectedfile = lbPlaylist.SelectedItem.ToString();
                 // The full path is rebuilt from the playlist's folder and the row name, because
@@ -834,7 +833,7 @@ namespace CalviTec
                     lbPlaylist.Items.Add(Datei.Name);
                 }
             }
-            if (openedPic != null)
+            if (fileindex != -1)
             {
                 if (mode == 2 || mode == 3)
                 {

@@ -36,6 +36,11 @@ namespace CalviTec.Tests
                 Assert.Equal(c, player.currentMedia.sourceURL);
                 Assert.Equal(c, ui.Get<string>("openedPic"));
                 Assert.Equal(2, list.SelectedIndex);
+
+                // A file that the folder list does not hold leaves no row selected.
+                player.URL = Path.Combine(ui.Folder, "d.wav");
+                player.Ctlcontrols.play();
+                Assert.Equal(-1, list.SelectedIndex);
             }
         }
 
@@ -50,6 +55,11 @@ namespace CalviTec.Tests
                 ui.Open(a);
                 ListBox list = ui.Get<ListBox>("lbPlaylist");
                 var player = ui.Get<AxWindowsMediaPlayer>("wmpMain");
+
+                list.SelectedIndex = -1;
+                ui.Click("toolStripMenuItem13_Click");
+                Assert.Equal(2, list.Items.Count);
+                Assert.Equal(2, player.currentPlaylist.count);
 
                 list.SelectedIndex = 1;
                 typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
