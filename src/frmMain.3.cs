@@ -786,16 +786,15 @@ namespace CalviTec
 					}
 					else if(mode == 2){
 						
-						// Opening from the command line ignores installedCodecs when building the
-						// folder list.
-						FilesInDirectory = getFiles(OpenedFileThisTime.Directory.ToString(), "*.mp3|*.wma|*.wav|*.m4a", true);
+						// installedCodecs adds its formats to the folder list, as the open dialog does.
+						FilesInDirectory = getFiles(OpenedFileThisTime.Directory.ToString(), CalviTec.Properties.Settings.Default.installedCodecs ? "*.mp3|*.wma|*.wav|*.m4a|*.flac|*.aac|*.ogg" : "*.mp3|*.wma|*.wav|*.m4a", true);
 						ThisFileInIndex = Array.BinarySearch(FilesInDirectory, openFile.FileName);
 						
 						openAudio(openFile.FileName);
 					}
 					else if(mode == 3){
 						
-						FilesInDirectory = getFiles(OpenedFileThisTime.Directory.ToString(), "*.mp4|*.wmv|*.avi|*.mpg|*.mov|*.m4v|*.webm", true);
+						FilesInDirectory = getFiles(OpenedFileThisTime.Directory.ToString(), CalviTec.Properties.Settings.Default.installedCodecs ? "*.mp4|*.wmv|*.avi|*.mpg|*.mov|*.m4v|*.webm|*.flv|*.mkv|*.ogm" : "*.mp4|*.wmv|*.avi|*.mpg|*.mov|*.m4v|*.webm", true);
 						ThisFileInIndex = Array.BinarySearch(FilesInDirectory, openFile.FileName);
 						
 						openVideo(openFile.FileName);

@@ -885,9 +885,10 @@ namespace CalviTec
             {
                 setConvertDialogFileNameToRawName();
                 // The bitmap is not used for the save, which writes pbMain.Image, so edits such as
-                // rotation are included. It is never disposed and keeps the file open until it is
-                // collected.
+                // rotation are included. It is released at once, so that it does not keep the file
+                // open.
                 Bitmap b = new Bitmap(openedPic);
+                b.Dispose();
                 sfd1showdialog("ICO");
             }
             else
@@ -900,6 +901,7 @@ namespace CalviTec
             {
                 setConvertDialogFileNameToRawName();
                 Bitmap b = new Bitmap(openedPic);
+                b.Dispose();
                 sfd1showdialog("GIF");
             }
             else
@@ -912,6 +914,7 @@ namespace CalviTec
             {
                 setConvertDialogFileNameToRawName();
                 Bitmap b = new Bitmap(openedPic);
+                b.Dispose();
                 sfd1showdialog("PNG");
             }
             else
@@ -924,6 +927,7 @@ namespace CalviTec
             {
                 setConvertDialogFileNameToRawName();
                 Bitmap b = new Bitmap(openedPic);
+                b.Dispose();
                 sfd1showdialog("JPG");
             }
             else
@@ -936,6 +940,7 @@ namespace CalviTec
             {
                 setConvertDialogFileNameToRawName();
                 Bitmap b = new Bitmap(openedPic);
+                b.Dispose();
                 sfd1showdialog("TIFF");
             }
             else
@@ -948,6 +953,7 @@ namespace CalviTec
             {
                 setConvertDialogFileNameToRawName();
                 Bitmap b = new Bitmap(openedPic);
+                b.Dispose();
                 sfd1showdialog("BMP");
             }
             else
@@ -960,6 +966,7 @@ namespace CalviTec
             {
                 setConvertDialogFileNameToRawName();
                 Bitmap b = new Bitmap(openedPic);
+                b.Dispose();
                 sfd1showdialog("ICO");
             }
             else

@@ -547,7 +547,6 @@ namespace CalviTec
             this.intoPNGToolStripMenuItem1,
             this.intoTIFToolStripMenuItem1,
             this.intoICOToolstrip2,
-            this.cmsFile,
             this.toolStripSeparator10,
             this.intoBMPToolStripMenuItem,
             this.intoICOToolStripMenuItem,
