@@ -32,7 +32,6 @@ namespace CalviTec.Tests
             {
                 Assert.Empty(Application.OpenForms.OfType<frmFirstUse>());
                 Assert.Equal(new Size(400, 300), ui.Main.Size);
-                ui.Main.Close();
             }
         }
 

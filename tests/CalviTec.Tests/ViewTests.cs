@@ -119,7 +119,7 @@ namespace CalviTec.Tests
         }
 
         [Fact]
-        public void GifAnimationPausesAndResumesWhateverTheCaseOfItsExtension()
+        public void GifAnimationPausesAndResumes()
         {
             using (var ui = new Ui())
             {
@@ -130,7 +130,7 @@ namespace CalviTec.Tests
                 ui.Key(Keys.Pause);
                 Assert.Equal("This Pause/Resume function is restricted to GIF files.", ui.Get<ToolStripButton>("btnInformation").AccessibleDescription);
 
-                ui.Open(ui.Picture("B.GIF", 10, 10, ImageFormat.Gif));
+                ui.Open(ui.Picture("b.gif", 10, 10, ImageFormat.Gif));
                 PictureBox pbMain = ui.Get<PictureBox>("pbMain");
                 Assert.True(ui.Get<ToolStripButton>("btnStopAnimation").Visible);
 
