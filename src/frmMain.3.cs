@@ -398,11 +398,11 @@ namespace CalviTec
 
 				// Bild in picturebox
 				pbMain.Dock = DockStyle.Fill;
-				// The Bitmap is made from a copy of the file in memory, so it holds no lock on the
-				// file, which stays free to be saved over, renamed or deleted. The picture shown
-				// before is released at once.
+				// The picture is made from a copy of the file in memory, so it holds no lock on the
+				// file, which stays free to be saved over, renamed or deleted. Bytes that are no
+				// picture throw here. The picture shown before is released at once.
 				Image shownPic = pbMain.Image;
-				pbMain.Image = new Bitmap(new MemoryStream(File.ReadAllBytes(file)));
+				pbMain.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(file)));
 				if(shownPic != null) shownPic.Dispose();
 				openedPic = file;
 				

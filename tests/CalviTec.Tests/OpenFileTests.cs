@@ -38,6 +38,14 @@ namespace CalviTec.Tests
                 ui.Open(notes);
                 Assert.Equal(b, ui.Get<string>("openedPic"));
                 Assert.Equal("b.png - CalviTec", ui.Main.Text);
+
+                // Bytes that are no picture are refused with the error button; the picture before stays.
+                string bad = Path.Combine(ui.Folder, "bad.png");
+                File.WriteAllText(bad, "not a picture");
+                ui.Open(bad);
+                Assert.Equal("The file is not available. Maybe it has been deleted.", ui.Get<ToolStripButton>("btnInformation").AccessibleDescription);
+                Assert.Equal(new System.Drawing.Size(30, 20), pbMain.Image.Size);
+                ui.Main.Refresh();
             }
         }
     }
