@@ -6,7 +6,6 @@ using System.Drawing.Printing;
 using CalviTec.Properties;
 using System.Threading;
 using WMPLib;
-using staren = System.Threading.Tasks;
 using System.Drawing.Imaging;
 
 namespace CalviTec
@@ -641,7 +640,7 @@ namespace CalviTec
                             else { zoomedStatus = true; }
                             if (zoom == false)
                             {
-                                this.btnResize.Image = Properties.Resources.n_oresize;
+                                this.btnResize.Image = Properties.Resources.noresize;
                             }
                             pbMain.Cursor = Cursors.SizeAll;
                         }
@@ -678,7 +677,7 @@ namespace CalviTec
                                 else { zoomedStatus = true; }
                                 if (zoom == false)
                                 {
-                                    this.btnResize.Image = Properties.Resources.n_oresize;
+                                    this.btnResize.Image = Properties.Resources.noresize;
                                 }
                                 pbMain.Cursor = Cursors.SizeAll;
 
@@ -744,7 +743,7 @@ namespace CalviTec
                             else { zoomedStatus = true; }
                             if (zoom == false)
                             {
-                                this.btnResize.Image = Properties.Resources.n_oresize;
+                                this.btnResize.Image = Properties.Resources.noresize;
                             }
                             pbMain.Cursor = Cursors.SizeAll;
 
@@ -803,7 +802,7 @@ namespace CalviTec
                     else { zoomedStatus = true; }
                     if (zoom == false)
                     {
-                        this.btnResize.Image = Properties.Resources.n_oresize;
+                        this.btnResize.Image = Properties.Resources.noresize;
                     }
                     pbMain.Cursor = Cursors.SizeAll;
                 }

@@ -218,9 +218,9 @@ namespace CalviTec.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap n_oresize {
+        internal static System.Drawing.Bitmap noresize {
             get {
-                object obj = ResourceManager.GetObject("n_oresize", resourceCulture);
+                object obj = ResourceManager.GetObject("noresize", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
