@@ -46,29 +46,29 @@ namespace CalviTec
                 string fileendToControl = openedPic.Substring(openedPic.Length - 4, 4);
                 if (fileendToControl == ".gif" || fileendToControl == ".GIF")
                 {
-                    sfd1showdialog("GIF");
+                    showConvertDialog("GIF");
                 }
                 else if (fileendToControl == ".png" || fileendToControl == ".PNG")
                 {
-                    sfd1showdialog("PNG");
+                    showConvertDialog("PNG");
                 }
                 else if (fileendToControl == ".jpg" || fileendToControl == ".JPG")
                 {
-                    sfd1showdialog("JPG");
+                    showConvertDialog("JPG");
                 }
                 else if (fileendToControl == "jpeg" || fileendToControl == "JPEG")
                 {
-                    sfd1showdialog("JPG");
+                    showConvertDialog("JPG");
                 }
                 else if (fileendToControl == ".tif" || fileendToControl == ".TIF")
                 {
-                    sfd1showdialog("TIFF");
+                    showConvertDialog("TIFF");
                 }
                 else if (fileendToControl == ".bmp" || fileendToControl == ".BMP")
                 {
-                    sfd1showdialog("BMP");
+                    showConvertDialog("BMP");
                 }
-                else { sfd1showdialog("ALLSUPPORTED"); }
+                else { showConvertDialog("ALLSUPPORTED"); }
             }
             else if(mode == 2 || mode == 3)
             {
@@ -78,7 +78,7 @@ namespace CalviTec
                     // "C:\music\song.mp3" gives "song.mp3" (start 9, length 17 - 8 - 1 = 8).
                     string newfilename = openedPic.Substring(openedPic.LastIndexOf("\\") + 1, openedPic.Length - openedPic.LastIndexOf("\\") - 1);
                     convertDialog.FileName = newfilename;
-                    sfd1showdialog("ALLFORMATS");
+                    showConvertDialog("ALLFORMATS");
                 }
                 catch
                 {
@@ -93,7 +93,7 @@ namespace CalviTec
 
         // _______________________________ Buttons ______________________ 
 
-        private void listBox1_MouseDoubleClick(object sender, MouseEventArgs e)
+        private void lbPlaylist_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             if (lbPlaylist.SelectedIndex != -1)
             {
@@ -176,7 +176,7 @@ namespace CalviTec
                 lbPlaylist.Visible = true;
                 lbPlaylist.VisibleChanged += new System.EventHandler(this.lbPlaylist_VisibleChanged);
                 lbPlaylist.KeyDown += new KeyEventHandler(this.lbPlaylist_KeyDown);
-                lbPlaylist.MouseDoubleClick += new MouseEventHandler(this.listBox1_MouseDoubleClick);
+                lbPlaylist.MouseDoubleClick += new MouseEventHandler(this.lbPlaylist_MouseDoubleClick);
                 lbPlaylist.MouseDown += new MouseEventHandler(this.lbPlaylist_MouseDown);
                 this.Controls.Add(lbPlaylist);
                 // The list is brought to the front first, and then the player above it, so the
@@ -246,7 +246,7 @@ namespace CalviTec
             }
         }
 
-        private void itmThumbnail_Click_1(object sender, EventArgs e)
+        private void itmThumbnail_Click(object sender, EventArgs e)
         {
             // The path is stored before the mode check so that frmThumb can read it from the
             // settings when it opens.

@@ -477,9 +477,9 @@ namespace CalviTec
 		}
 		
 		//***************************************************
-		// toolStripButton4_Click (REFRESH)
+		// btnRefresh_Click (REFRESH)
 		//***************************************************
-		private void toolStripButton4_Click(object sender, System.EventArgs e)
+		private void btnRefresh_Click(object sender, System.EventArgs e)
 		{
 			// Setting the same image again makes the picture box restart it, which replays a GIF
 			// animation.
@@ -540,9 +540,9 @@ namespace CalviTec
 		}
 		
 		//***************************************************
-		// openFileDialog1_FileOk
+		// openFile_FileOk
 		//***************************************************
-		private void openFileDialog1_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
+		private void openFile_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			//https://stackoverflow.com/a/3943992
 			try{

@@ -39,7 +39,7 @@ namespace CalviTec
         }
 
         //MAIN
-        private void Form1_Load(object sender, EventArgs e)
+        private void frmMain_Load(object sender, EventArgs e)
         {
             //Get and set settings
             if (portableVersion)
@@ -624,7 +624,7 @@ namespace CalviTec
             if ((pbMain.Location.Y + pbMain.Size.Height) <= 125) pbMain.Location = new Point(pbMain.Location.X, pbStartPosition.Y);
         }
 
-        private void control_MouseDown(object sender, MouseEventArgs e)
+        private void pbMain_MouseDown(object sender, MouseEventArgs e)
         {
             if (mode == 1 && openedPic != null && resizedStatus)
             {
@@ -643,7 +643,7 @@ namespace CalviTec
         }
 
         //Mouse Move Event
-        private void control_MouseMove(object sender, MouseEventArgs e)
+        private void pbMain_MouseMove(object sender, MouseEventArgs e)
         {
             if (mode == 1 && openedPic != null && resizedStatus && e.Button == MouseButtons.Left)
             {

@@ -88,24 +88,24 @@ namespace CalviTec
             lbPlaylist.SelectedIndex = i;
         }
 
-        private void bildÖffnenToolStripMenuItem_Click(object sender, EventArgs e)
+        private void itmOpen_Click(object sender, EventArgs e)
         {
             this.openFile.ShowDialog();
         }
 
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void btnOpen_Click(object sender, EventArgs e)
         {
             this.openFile.ShowDialog();
         }
 
-        private void animationNeustartenToolStripMenuItem_Click(object sender, EventArgs e)
+        private void itmRefresh_Click(object sender, EventArgs e)
         {
             // Assigning the same image again restarts the PictureBox GIF animation from its first
             // frame.
             pbMain.Image = pbMain.Image;
         }
 
-        private void überGIFViewerToolStripMenuItem_Click(object sender, EventArgs e)
+        private void itmAbout_Click(object sender, EventArgs e)
         {
             frmAbout about = new frmAbout();
             about.Show();
@@ -232,7 +232,7 @@ namespace CalviTec
             }
         }
 
-        private void einstellungenToolStripMenuItem_Click(object sender, EventArgs e)
+        private void itmSettings_Click(object sender, EventArgs e)
         {
              frmSettings settings = new frmSettings();
              settings.SettingsClose += new EventHandler<EventArgs>(frm_SettingsClose);
@@ -274,7 +274,7 @@ namespace CalviTec
 
 
 
-        private void eigenschaftenToolStripMenuItem_Click(object sender, EventArgs e)
+        private void itmProperties_Click(object sender, EventArgs e)
         {
             if (openedPic != null)
             {
@@ -295,7 +295,7 @@ namespace CalviTec
 
         }
 
-        private void toolStripButton10_Click(object sender, EventArgs e)
+        private void btnThumbnail_Click(object sender, EventArgs e)
         {
             Settings.Default.openedPic = openedPic;
             if (this.mode == 1 && openedPic != null)
@@ -310,7 +310,7 @@ namespace CalviTec
             
         }
 
-        private void saveFileDialog1_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
+        private void convertDialog_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
         {
 
             {
@@ -325,7 +325,7 @@ namespace CalviTec
                         File.Copy(openedPic, convertDialog.FileName, true);
                     }
                     // The save format is chosen by comparing the whole filter string. These
-                    // literals must stay identical to the ones set in sfd1showdialog, or the save
+                    // literals must stay identical to the ones set in showConvertDialog, or the save
                     // falls through to the default format.
                     else if (convertDialog.Filter == "GIF files|*.gif")
                     {
@@ -366,7 +366,7 @@ namespace CalviTec
 
         
 
-        private void sfd1showdialog(string convert)
+        private void showConvertDialog(string convert)
         {
             if (convert == "GIF")
             {
@@ -888,7 +888,7 @@ namespace CalviTec
                 // open.
                 Bitmap b = new Bitmap(openedPic);
                 b.Dispose();
-                sfd1showdialog("ICO");
+                showConvertDialog("ICO");
             }
             else
                 showinfobtn("Please open an image.", 1);
@@ -901,7 +901,7 @@ namespace CalviTec
                 setConvertDialogFileNameToRawName();
                 Bitmap b = new Bitmap(openedPic);
                 b.Dispose();
-                sfd1showdialog("GIF");
+                showConvertDialog("GIF");
             }
             else
                 showinfobtn("Please open an image.", 1);
@@ -914,7 +914,7 @@ namespace CalviTec
                 setConvertDialogFileNameToRawName();
                 Bitmap b = new Bitmap(openedPic);
                 b.Dispose();
-                sfd1showdialog("PNG");
+                showConvertDialog("PNG");
             }
             else
                 showinfobtn("Please open an image.", 1);
@@ -927,7 +927,7 @@ namespace CalviTec
                 setConvertDialogFileNameToRawName();
                 Bitmap b = new Bitmap(openedPic);
                 b.Dispose();
-                sfd1showdialog("JPG");
+                showConvertDialog("JPG");
             }
             else
                 showinfobtn("Please open an image.", 1);
@@ -940,7 +940,7 @@ namespace CalviTec
                 setConvertDialogFileNameToRawName();
                 Bitmap b = new Bitmap(openedPic);
                 b.Dispose();
-                sfd1showdialog("TIFF");
+                showConvertDialog("TIFF");
             }
             else
                 showinfobtn("Please open an image.", 1);
@@ -953,7 +953,7 @@ namespace CalviTec
                 setConvertDialogFileNameToRawName();
                 Bitmap b = new Bitmap(openedPic);
                 b.Dispose();
-                sfd1showdialog("BMP");
+                showConvertDialog("BMP");
             }
             else
                 showinfobtn("Please open an image.", 1);
@@ -966,7 +966,7 @@ namespace CalviTec
                 setConvertDialogFileNameToRawName();
                 Bitmap b = new Bitmap(openedPic);
                 b.Dispose();
-                sfd1showdialog("ICO");
+                showConvertDialog("ICO");
             }
             else
                 showinfobtn("Please open an image.", 1);

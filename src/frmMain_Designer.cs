@@ -157,7 +157,7 @@ namespace CalviTec
             this.openFile.Filter = "All supported files|*.jpg;*.gif;*.bmp;*.png;*.tif;*.ico;*.mp3;*.wma;*.m4a;*.wav;*.mp" +
                 "4;*.avi;*.wmv;*.mpg;*.mov;*.m4v";
             this.openFile.Title = "Open...";
-            this.openFile.FileOk += new System.ComponentModel.CancelEventHandler(this.openFileDialog1_FileOk);
+            this.openFile.FileOk += new System.ComponentModel.CancelEventHandler(this.openFile_FileOk);
             // 
             // bildHochToolStripMenuItem
             // 
@@ -206,7 +206,7 @@ namespace CalviTec
                 "NG files (*.png)|*.png|JPEG files (*.jpg)|*.jpg|Bitmap Files (*.bmp)|*.bmp|Icon" +
                 " Files (*.ico)|*.ico|All files|*.*";
             this.convertDialog.Title = "Save...";
-            this.convertDialog.FileOk += new System.ComponentModel.CancelEventHandler(this.saveFileDialog1_FileOk);
+            this.convertDialog.FileOk += new System.ComponentModel.CancelEventHandler(this.convertDialog_FileOk);
             // 
             // tsTools
             // 
@@ -262,7 +262,7 @@ namespace CalviTec
             this.btnOpen.Size = new System.Drawing.Size(49, 32);
             this.btnOpen.Text = "Open...";
             this.btnOpen.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.btnOpen.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.btnOpen.Click += new System.EventHandler(this.btnOpen_Click);
             // 
             // btnPrint
             // 
@@ -294,7 +294,7 @@ namespace CalviTec
             this.btnRefresh.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.btnRefresh.ToolTipText = "Restart animation";
             this.btnRefresh.Visible = false;
-            this.btnRefresh.Click += new System.EventHandler(this.toolStripButton4_Click);
+            this.btnRefresh.Click += new System.EventHandler(this.btnRefresh_Click);
             // 
             // btnStopAnimation
             // 
@@ -349,7 +349,7 @@ namespace CalviTec
             this.btnThumbnail.Size = new System.Drawing.Size(43, 32);
             this.btnThumbnail.Text = "Resize";
             this.btnThumbnail.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.btnThumbnail.Click += new System.EventHandler(this.toolStripButton10_Click);
+            this.btnThumbnail.Click += new System.EventHandler(this.btnThumbnail_Click);
             // 
             // lblPlaceholder4
             // 
@@ -564,7 +564,7 @@ namespace CalviTec
             this.itmOpen.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.O)));
             this.itmOpen.Size = new System.Drawing.Size(211, 22);
             this.itmOpen.Text = "Open...";
-            this.itmOpen.Click += new System.EventHandler(this.bildÖffnenToolStripMenuItem_Click);
+            this.itmOpen.Click += new System.EventHandler(this.itmOpen_Click);
             // 
             // saveTestToolStripMenuItem
             // 
@@ -722,7 +722,7 @@ namespace CalviTec
             | System.Windows.Forms.Keys.Alt)));
             this.itmProperties.Size = new System.Drawing.Size(211, 22);
             this.itmProperties.Text = "Properties";
-            this.itmProperties.Click += new System.EventHandler(this.eigenschaftenToolStripMenuItem_Click);
+            this.itmProperties.Click += new System.EventHandler(this.itmProperties_Click);
             // 
             // tsDownButtonEdit
             // 
@@ -754,7 +754,7 @@ namespace CalviTec
             this.itmThumbnail.Name = "itmThumbnail";
             this.itmThumbnail.Size = new System.Drawing.Size(186, 22);
             this.itmThumbnail.Text = "Create thumbnail";
-            this.itmThumbnail.Click += new System.EventHandler(this.itmThumbnail_Click_1);
+            this.itmThumbnail.Click += new System.EventHandler(this.itmThumbnail_Click);
             // 
             // itmRefresh
             // 
@@ -764,7 +764,7 @@ namespace CalviTec
             this.itmRefresh.Size = new System.Drawing.Size(186, 22);
             this.itmRefresh.Text = "Restart animation";
             this.itmRefresh.Visible = false;
-            this.itmRefresh.Click += new System.EventHandler(this.animationNeustartenToolStripMenuItem_Click);
+            this.itmRefresh.Click += new System.EventHandler(this.itmRefresh_Click);
             // 
             // toolStripSeparator8
             // 
@@ -777,7 +777,7 @@ namespace CalviTec
             this.itmSettings.Name = "itmSettings";
             this.itmSettings.Size = new System.Drawing.Size(186, 22);
             this.itmSettings.Text = "Settings";
-            this.itmSettings.Click += new System.EventHandler(this.einstellungenToolStripMenuItem_Click);
+            this.itmSettings.Click += new System.EventHandler(this.itmSettings_Click);
             // 
             // btnClose
             // 
@@ -934,7 +934,7 @@ namespace CalviTec
             this.itmAbout.Name = "itmAbout";
             this.itmAbout.Size = new System.Drawing.Size(172, 22);
             this.itmAbout.Text = "About CalviTec";
-            this.itmAbout.Click += new System.EventHandler(this.überGIFViewerToolStripMenuItem_Click);
+            this.itmAbout.Click += new System.EventHandler(this.itmAbout_Click);
             // 
             // keyFunctionsToolStripMenuItem
             // 
@@ -1181,7 +1181,7 @@ namespace CalviTec
             this.lbPlaylist.TabIndex = 8;
             this.lbPlaylist.TabStop = false;
             this.lbPlaylist.Visible = false;
-            this.lbPlaylist.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.listBox1_MouseDoubleClick);
+            this.lbPlaylist.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.lbPlaylist_MouseDoubleClick);
             this.lbPlaylist.VisibleChanged += new System.EventHandler(this.lbPlaylist_VisibleChanged);
             this.lbPlaylist.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lbPlaylist_MouseDown);
             this.lbPlaylist.KeyDown += new System.Windows.Forms.KeyEventHandler(this.lbPlaylist_KeyDown);
@@ -1337,10 +1337,10 @@ namespace CalviTec
             this.pbMain.TabIndex = 6;
             this.pbMain.TabStop = false;
             this.pbMain.VisibleChanged += new System.EventHandler(this.pbMain_VisibleChanged);
-            this.pbMain.MouseMove += new System.Windows.Forms.MouseEventHandler(this.control_MouseMove);
+            this.pbMain.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pbMain_MouseMove);
             this.pbMain.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.pbMain_MouseDoubleClick);
             this.pbMain.MouseClick += new System.Windows.Forms.MouseEventHandler(this.pbMain_MouseClick);
-            this.pbMain.MouseDown += new System.Windows.Forms.MouseEventHandler(this.control_MouseDown);
+            this.pbMain.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pbMain_MouseDown);
             this.pbMain.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pbMain_MouseUp);
             // 
             // frmMain
@@ -1362,7 +1362,7 @@ namespace CalviTec
             this.MinimumSize = new System.Drawing.Size(200, 233);
             this.Name = "frmMain";
             this.Text = "CalviTec";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.frmMain_Load);
             this.Shown += new System.EventHandler(this.frmMain_Shown);
             this.DragDrop += new System.Windows.Forms.DragEventHandler(this.frmMain_DragDrop);
             this.DragEnter += new System.Windows.Forms.DragEventHandler(this.frmMain_DragEnter);

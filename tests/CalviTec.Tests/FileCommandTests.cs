@@ -92,7 +92,7 @@ namespace CalviTec.Tests
                 Assert.Equal(new[] { "a.png", "b.png" }, list.Items.Cast<string>());
 
                 list.SelectedIndex = 1;
-                ui.Call("listBox1_MouseDoubleClick", null, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+                ui.Call("lbPlaylist_MouseDoubleClick", null, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
 
                 Assert.Equal("b.png - CalviTec", ui.Main.Text);
                 Assert.Equal(Path.Combine(ui.Folder, "b.png"), ui.Get<string>("openedPic"));
@@ -154,7 +154,7 @@ namespace CalviTec.Tests
                 Assert.Equal("JPEG files|*.jpg;*.jpeg", dialog.Filter);
 
                 dialog.FileName = Path.Combine(ui.Folder, "out.jpg");
-                ui.Call("saveFileDialog1_FileOk", null, new System.ComponentModel.CancelEventArgs());
+                ui.Call("convertDialog_FileOk", null, new System.ComponentModel.CancelEventArgs());
 
                 byte[] written = File.ReadAllBytes(dialog.FileName);
                 Assert.Equal(new byte[] { 0xFF, 0xD8 }, written.Take(2));
@@ -172,7 +172,7 @@ namespace CalviTec.Tests
                 ui.Click("itmRCCopy_Click");
                 Assert.Equal(new[] { a }, Clipboard.GetFileDropList().Cast<string>());
 
-                ui.Click("eigenschaftenToolStripMenuItem_Click");
+                ui.Click("itmProperties_Click");
                 string shown = Assert.Single(ui.Messages);
                 Assert.Contains("Name: a.png", shown);
                 Assert.Contains("Size: 30x20", shown);

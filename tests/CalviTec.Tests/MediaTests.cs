@@ -104,7 +104,7 @@ namespace CalviTec.Tests
 
                 string copy = Path.Combine(ui.Folder, "copy.wav");
                 ui.Get<SaveFileDialog>("convertDialog").FileName = copy;
-                ui.Call("saveFileDialog1_FileOk", null, new System.ComponentModel.CancelEventArgs());
+                ui.Call("convertDialog_FileOk", null, new System.ComponentModel.CancelEventArgs());
 
                 Assert.Equal(File.ReadAllBytes(song), File.ReadAllBytes(copy));
             }

@@ -109,7 +109,7 @@ namespace CalviTec.Tests
         public void Open(string path)
         {
             Get<OpenFileDialog>("openFile").FileName = path;
-            Call("openFileDialog1_FileOk", null, new System.ComponentModel.CancelEventArgs());
+            Call("openFile_FileOk", null, new System.ComponentModel.CancelEventArgs());
         }
 
         public void Key(Keys key) { Call("frmMain_KeyDown", null, new KeyEventArgs(key)); }

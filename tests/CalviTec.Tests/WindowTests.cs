@@ -23,7 +23,7 @@ namespace CalviTec.Tests
             using (var ui = new Ui())
             {
                 ui.Open(ui.Picture("a.png", 40, 30));
-                ui.Click("einstellungenToolStripMenuItem_Click");
+                ui.Click("itmSettings_Click");
                 frmSettings settings = Opened<frmSettings>();
 
                 Settings.Default.toolboxLocation = 2;
@@ -52,7 +52,7 @@ namespace CalviTec.Tests
             {
                 string original = ui.Picture("big.png", 640, 480);
                 ui.Open(original);
-                ui.Click("toolStripButton10_Click");
+                ui.Click("btnThumbnail_Click");
                 frmThumb thumb = Opened<frmThumb>();
 
                 Ui.Field<NumericUpDown>(thumb, "nudWidth").Value = 160;
