@@ -10,9 +10,9 @@ namespace CalviTec
         private IContainer components;
         private CheckBox cbStandard;
         private CheckBox cbUpdates;
-        private Label label1;
-        private Button button1;
-        private PictureBox pictureBox1;
+        private Label lblWelcome;
+        private Button btnStart;
+        private PictureBox pbLogo;
 
         protected override void Dispose(bool disposing)
         {
@@ -26,10 +26,10 @@ namespace CalviTec
             ComponentResourceManager resources = new ComponentResourceManager(typeof(frmFirstUse));
             cbStandard = new CheckBox();
             cbUpdates = new CheckBox();
-            label1 = new Label();
-            button1 = new Button();
-            pictureBox1 = new PictureBox();
-            ((System.ComponentModel.ISupportInitialize)(pictureBox1)).BeginInit();
+            lblWelcome = new Label();
+            btnStart = new Button();
+            pbLogo = new PictureBox();
+            ((System.ComponentModel.ISupportInitialize)(pbLogo)).BeginInit();
             SuspendLayout();
             // 
             // cbStandard
@@ -56,32 +56,32 @@ namespace CalviTec
             cbUpdates.Text = "Automatically check for updates on startup (recommended)";
             cbUpdates.UseVisualStyleBackColor = true;
             // 
-            // label1
+            // lblWelcome
             // 
-            label1.Location = new System.Drawing.Point(9, 9);
-            label1.Name = "label1";
-            label1.Size = new System.Drawing.Size(220, 78);
-            label1.TabIndex = 39;
-            label1.Text = "Thank you for installing CalviTec.\r\n\r\nIn the following section you can set up CalviTec for the first use. All these settings can also be changed later in the settings.";
+            lblWelcome.Location = new System.Drawing.Point(9, 9);
+            lblWelcome.Name = "lblWelcome";
+            lblWelcome.Size = new System.Drawing.Size(220, 78);
+            lblWelcome.TabIndex = 39;
+            lblWelcome.Text = "Thank you for installing CalviTec.\r\n\r\nIn the following section you can set up CalviTec for the first use. All these settings can also be changed later in the settings.";
             // 
-            // button1
+            // btnStart
             // 
-            button1.Location = new System.Drawing.Point(168, 149);
-            button1.Name = "button1";
-            button1.Size = new System.Drawing.Size(146, 23);
-            button1.TabIndex = 40;
-            button1.Text = "Save and start CalviTec";
-            button1.UseVisualStyleBackColor = true;
-            button1.Click += new System.EventHandler(button1_Click);
+            btnStart.Location = new System.Drawing.Point(168, 149);
+            btnStart.Name = "btnStart";
+            btnStart.Size = new System.Drawing.Size(146, 23);
+            btnStart.TabIndex = 40;
+            btnStart.Text = "Save and start CalviTec";
+            btnStart.UseVisualStyleBackColor = true;
+            btnStart.Click += new System.EventHandler(btnStart_Click);
             // 
-            // pictureBox1
+            // pbLogo
             // 
-            pictureBox1.Image = global::CalviTec.Properties.Resources.logo_big2;
-            pictureBox1.Location = new System.Drawing.Point(216, 8);
-            pictureBox1.Name = "pictureBox1";
-            pictureBox1.Size = new System.Drawing.Size(91, 76);
-            pictureBox1.TabIndex = 41;
-            pictureBox1.TabStop = false;
+            pbLogo.Image = global::CalviTec.Properties.Resources.logo_big2;
+            pbLogo.Location = new System.Drawing.Point(216, 8);
+            pbLogo.Name = "pbLogo";
+            pbLogo.Size = new System.Drawing.Size(91, 76);
+            pbLogo.TabIndex = 41;
+            pbLogo.TabStop = false;
             // 
             // frmFirstUse
             // 
@@ -89,9 +89,9 @@ namespace CalviTec
             AutoScaleMode = AutoScaleMode.Font;
             BackColor = Color.White;
             ClientSize = new Size(326, 185);
-            Controls.Add(pictureBox1);
-            Controls.Add(button1);
-            Controls.Add(label1);
+            Controls.Add(pbLogo);
+            Controls.Add(btnStart);
+            Controls.Add(lblWelcome);
             Controls.Add(cbUpdates);
             Controls.Add(cbStandard);
             FormBorderStyle = FormBorderStyle.FixedToolWindow;
@@ -99,7 +99,7 @@ namespace CalviTec
             Name = "frmFirstUse";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "CalviTec Initialization";
-            ((System.ComponentModel.ISupportInitialize)(pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(pbLogo)).EndInit();
             ResumeLayout(false);
             PerformLayout();
         }
@@ -120,7 +120,7 @@ namespace CalviTec
         /// Only settings values are changed here; nothing in this method saves them, so they
         /// persist only if something else saves the settings.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void btnStart_Click(object sender, EventArgs e)
         {
             if (cbStandard.Checked)
             {

@@ -12,7 +12,7 @@ namespace CalviTec
     {
         // _______________________________ menu (rightclick picturebox) ______________________ 
 
-        private void fToolStripMenuItem_Click(object sender, EventArgs e)
+        private void itmCopyToClipboard_Click(object sender, EventArgs e)
         {
             try
             {
@@ -33,7 +33,7 @@ namespace CalviTec
             }
         }
 
-        private void saveTestToolStripMenuItem_Click(object sender, EventArgs e)
+        private void itmCopySaveFile_Click(object sender, EventArgs e)
         {
             if (mode == 1 && openedPic != null)
             {
@@ -798,7 +798,7 @@ namespace CalviTec
             }
         }
 
-        private void toolStripMenuItem13_Click(object sender, EventArgs e)
+        private void itmDeletePlaylistItem_Click(object sender, EventArgs e)
         {
             deletePLItem();
         }

@@ -864,7 +864,7 @@ namespace CalviTec
 
         }
 
-        private void toolStripMenuItem1_Click_1(object sender, EventArgs e)
+        private void itmHomepage_Click(object sender, EventArgs e)
         {
             startProcess("explorer", "http://www.imageapp.example");
         }
@@ -1006,7 +1006,7 @@ namespace CalviTec
             else showinfobtn("This Pause/Resume function is restricted to GIF files.", 1);
         }
 
-        private void toolStripMenuItem2_Click(object sender, EventArgs e)
+        private void itmUploadImage_Click(object sender, EventArgs e)
         {
             startProcess("explorer", Settings.Default.uploadService);
         }

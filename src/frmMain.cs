@@ -50,7 +50,7 @@ namespace CalviTec
         private ToolStripLabel lblPlaceholder4;
         private ToolStripButton btnRandom;
         private ToolStripSeparator toolStripSeparator1;
-        private ToolStripMenuItem toolStripMenuItem1;
+        private ToolStripMenuItem itmHomepage;
         private ToolStripDropDownButton tsDownButtonEdit;
         private ToolStripMenuItem startSlideshowToolStripMenuItem;
         private ToolStripMenuItem itmRefresh;
@@ -65,10 +65,10 @@ namespace CalviTec
         private ToolStripButton btnFlip;
         private ToolStripMenuItem keyFunctionsToolStripMenuItem;
         private ToolStripButton btnStopAnimation;
-        private ToolStripMenuItem toolStripMenuItem2;
+        private ToolStripMenuItem itmUploadImage;
         private ToolStripLabel lblPlaceholder8;
-        private ToolStripMenuItem fToolStripMenuItem;
-        private ToolStripMenuItem saveTestToolStripMenuItem;
+        private ToolStripMenuItem itmCopyToClipboard;
+        private ToolStripMenuItem itmCopySaveFile;
         private AxWMPLib.AxWindowsMediaPlayer wmpMain;
         private ToolStripSeparator toolStripSeparator8;
         private ToolStripButton btnFullScreen;
@@ -84,8 +84,8 @@ namespace CalviTec
         private ToolStripLabel lblPlaceholder11;
         private ToolStripButton btnBack_tsTools;
         private ToolStripMenuItem searchForUpdatsToolStripMenuItem;
-        private ToolStripMenuItem toolStripMenuItem3;
-        private ToolStripMenuItem toolStripMenuItem4;
+        private ToolStripMenuItem itmRenameFile;
+        private ToolStripMenuItem itmEnterNewName;
         private ToolStripTextBox tbNewFileName;
         private ToolStripMenuItem btnRename;
         private PictureBox pbMain;
@@ -114,7 +114,7 @@ namespace CalviTec
         private ToolStripButton btnPrint;
         private ToolStripMenuItem deleteFileToolStripMenuItem;
         private ContextMenuStrip menuPlaylistRightClick;
-        private ToolStripMenuItem toolStripMenuItem13;
+        private ToolStripMenuItem itmDeletePlaylistItem;
         private ToolStripButton btnRandomSlideshow;
         private ToolStripButton btnDelete;
         private ToolStripMenuItem itmRCDelete;

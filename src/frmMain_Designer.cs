@@ -58,11 +58,11 @@ namespace CalviTec
             this.lblPlaceholder9 = new System.Windows.Forms.ToolStripLabel();
             this.tsDownButtonFile = new System.Windows.Forms.ToolStripDropDownButton();
             this.itmOpen = new System.Windows.Forms.ToolStripMenuItem();
-            this.saveTestToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.itmCopySaveFile = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
             this.deleteFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem4 = new System.Windows.Forms.ToolStripMenuItem();
+            this.itmRenameFile = new System.Windows.Forms.ToolStripMenuItem();
+            this.itmEnterNewName = new System.Windows.Forms.ToolStripMenuItem();
             this.tbNewFileName = new System.Windows.Forms.ToolStripTextBox();
             this.btnRename = new System.Windows.Forms.ToolStripMenuItem();
             this.convertFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -72,8 +72,8 @@ namespace CalviTec
             this.intoTIFToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.intoBMPToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.intoICOToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
-            this.fToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.itmUploadImage = new System.Windows.Forms.ToolStripMenuItem();
+            this.itmCopyToClipboard = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator10 = new System.Windows.Forms.ToolStripSeparator();
             this.printImageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.openDirectoryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -105,7 +105,7 @@ namespace CalviTec
             this.eMailToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.searchForUpdatsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.itmHomepage = new System.Windows.Forms.ToolStripMenuItem();
             this.tsDownButtonBeta = new System.Windows.Forms.ToolStripDropDownButton();
             this.changeToNormalModeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.devToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -142,7 +142,7 @@ namespace CalviTec
             this.itmRCDelete = new System.Windows.Forms.ToolStripMenuItem();
             this.printDialog = new System.Windows.Forms.PrintDialog();
             this.menuPlaylistRightClick = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.toolStripMenuItem13 = new System.Windows.Forms.ToolStripMenuItem();
+            this.itmDeletePlaylistItem = new System.Windows.Forms.ToolStripMenuItem();
             this.pbMain = new System.Windows.Forms.PictureBox();
             this.tsTools.SuspendLayout();
             this.tsMain.SuspendLayout();
@@ -540,13 +540,13 @@ namespace CalviTec
             this.tsDownButtonFile.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsDownButtonFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.itmOpen,
-            this.saveTestToolStripMenuItem,
+            this.itmCopySaveFile,
             this.toolStripSeparator4,
             this.deleteFileToolStripMenuItem,
-            this.toolStripMenuItem3,
+            this.itmRenameFile,
             this.convertFileToolStripMenuItem,
-            this.toolStripMenuItem2,
-            this.fToolStripMenuItem,
+            this.itmUploadImage,
+            this.itmCopyToClipboard,
             this.toolStripSeparator10,
             this.printImageToolStripMenuItem,
             this.openDirectoryToolStripMenuItem,
@@ -566,14 +566,14 @@ namespace CalviTec
             this.itmOpen.Text = "Open...";
             this.itmOpen.Click += new System.EventHandler(this.itmOpen_Click);
             // 
-            // saveTestToolStripMenuItem
+            // itmCopySaveFile
             // 
-            this.saveTestToolStripMenuItem.Image = global::CalviTec.Properties.Resources.page_save;
-            this.saveTestToolStripMenuItem.Name = "saveTestToolStripMenuItem";
-            this.saveTestToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S)));
-            this.saveTestToolStripMenuItem.Size = new System.Drawing.Size(211, 22);
-            this.saveTestToolStripMenuItem.Text = "Copy/Save file...";
-            this.saveTestToolStripMenuItem.Click += new System.EventHandler(this.saveTestToolStripMenuItem_Click);
+            this.itmCopySaveFile.Image = global::CalviTec.Properties.Resources.page_save;
+            this.itmCopySaveFile.Name = "itmCopySaveFile";
+            this.itmCopySaveFile.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S)));
+            this.itmCopySaveFile.Size = new System.Drawing.Size(211, 22);
+            this.itmCopySaveFile.Text = "Copy/Save file...";
+            this.itmCopySaveFile.Click += new System.EventHandler(this.itmCopySaveFile_Click);
             // 
             // toolStripSeparator4
             // 
@@ -588,23 +588,23 @@ namespace CalviTec
             this.deleteFileToolStripMenuItem.Text = "Delete file";
             this.deleteFileToolStripMenuItem.Click += new System.EventHandler(this.deleteFileToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem3
+            // itmRenameFile
             // 
-            this.toolStripMenuItem3.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem4,
+            this.itmRenameFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.itmEnterNewName,
             this.tbNewFileName,
             this.btnRename});
-            this.toolStripMenuItem3.Image = global::CalviTec.Properties.Resources.rename;
-            this.toolStripMenuItem3.Name = "toolStripMenuItem3";
-            this.toolStripMenuItem3.Size = new System.Drawing.Size(211, 22);
-            this.toolStripMenuItem3.Text = "Rename file...";
+            this.itmRenameFile.Image = global::CalviTec.Properties.Resources.rename;
+            this.itmRenameFile.Name = "itmRenameFile";
+            this.itmRenameFile.Size = new System.Drawing.Size(211, 22);
+            this.itmRenameFile.Text = "Rename file...";
             // 
-            // toolStripMenuItem4
+            // itmEnterNewName
             // 
-            this.toolStripMenuItem4.Enabled = false;
-            this.toolStripMenuItem4.Name = "toolStripMenuItem4";
-            this.toolStripMenuItem4.Size = new System.Drawing.Size(235, 22);
-            this.toolStripMenuItem4.Text = "Enter new name:";
+            this.itmEnterNewName.Enabled = false;
+            this.itmEnterNewName.Name = "itmEnterNewName";
+            this.itmEnterNewName.Size = new System.Drawing.Size(235, 22);
+            this.itmEnterNewName.Text = "Enter new name:";
             // 
             // tbNewFileName
             // 
@@ -675,22 +675,22 @@ namespace CalviTec
             this.intoICOToolStripMenuItem1.Text = "into ICO";
             this.intoICOToolStripMenuItem1.Click += new System.EventHandler(this.intoICOToolStripMenuItem1_Click);
             // 
-            // toolStripMenuItem2
+            // itmUploadImage
             // 
-            this.toolStripMenuItem2.Image = global::CalviTec.Properties.Resources.document_small_upload;
-            this.toolStripMenuItem2.Name = "toolStripMenuItem2";
-            this.toolStripMenuItem2.Size = new System.Drawing.Size(211, 22);
-            this.toolStripMenuItem2.Text = "Upload image";
-            this.toolStripMenuItem2.Click += new System.EventHandler(this.toolStripMenuItem2_Click);
+            this.itmUploadImage.Image = global::CalviTec.Properties.Resources.document_small_upload;
+            this.itmUploadImage.Name = "itmUploadImage";
+            this.itmUploadImage.Size = new System.Drawing.Size(211, 22);
+            this.itmUploadImage.Text = "Upload image";
+            this.itmUploadImage.Click += new System.EventHandler(this.itmUploadImage_Click);
             // 
-            // fToolStripMenuItem
+            // itmCopyToClipboard
             // 
-            this.fToolStripMenuItem.Image = global::CalviTec.Properties.Resources.copy;
-            this.fToolStripMenuItem.Name = "fToolStripMenuItem";
-            this.fToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.C)));
-            this.fToolStripMenuItem.Size = new System.Drawing.Size(211, 22);
-            this.fToolStripMenuItem.Text = "Copy to clipboard";
-            this.fToolStripMenuItem.Click += new System.EventHandler(this.fToolStripMenuItem_Click);
+            this.itmCopyToClipboard.Image = global::CalviTec.Properties.Resources.copy;
+            this.itmCopyToClipboard.Name = "itmCopyToClipboard";
+            this.itmCopyToClipboard.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.C)));
+            this.itmCopyToClipboard.Size = new System.Drawing.Size(211, 22);
+            this.itmCopyToClipboard.Text = "Copy to clipboard";
+            this.itmCopyToClipboard.Click += new System.EventHandler(this.itmCopyToClipboard_Click);
             // 
             // toolStripSeparator10
             // 
@@ -921,7 +921,7 @@ namespace CalviTec
             this.giveFeedbackToolStripMenuItem,
             this.toolStripSeparator1,
             this.searchForUpdatsToolStripMenuItem,
-            this.toolStripMenuItem1});
+            this.itmHomepage});
             this.tsDownButtonHelp.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.tsDownButtonHelp.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsDownButtonHelp.Name = "tsDownButtonHelp";
@@ -989,14 +989,14 @@ namespace CalviTec
             this.searchForUpdatsToolStripMenuItem.Text = "Search for updates";
             this.searchForUpdatsToolStripMenuItem.Click += new System.EventHandler(this.searchForUpdatsToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem1
+            // itmHomepage
             // 
-            this.toolStripMenuItem1.Image = global::CalviTec.Properties.Resources.world;
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(172, 22);
-            this.toolStripMenuItem1.Text = "Homepage";
-            this.toolStripMenuItem1.ToolTipText = "http://www.viewer-homepage.example/";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click_1);
+            this.itmHomepage.Image = global::CalviTec.Properties.Resources.world;
+            this.itmHomepage.Name = "itmHomepage";
+            this.itmHomepage.Size = new System.Drawing.Size(172, 22);
+            this.itmHomepage.Text = "Homepage";
+            this.itmHomepage.ToolTipText = "http://www.viewer-homepage.example/";
+            this.itmHomepage.Click += new System.EventHandler(this.itmHomepage_Click);
             // 
             // tsDownButtonBeta
             // 
@@ -1313,17 +1313,17 @@ namespace CalviTec
             this.menuPlaylistRightClick.Font = new System.Drawing.Font("Verdana", 8.25F);
             this.menuPlaylistRightClick.ImageScalingSize = new System.Drawing.Size(20, 20);
             this.menuPlaylistRightClick.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem13});
+            this.itmDeletePlaylistItem});
             this.menuPlaylistRightClick.Name = "contextMenuStrip1";
             this.menuPlaylistRightClick.Size = new System.Drawing.Size(269, 26);
             // 
-            // toolStripMenuItem13
+            // itmDeletePlaylistItem
             // 
-            this.toolStripMenuItem13.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.toolStripMenuItem13.Name = "toolStripMenuItem13";
-            this.toolStripMenuItem13.Size = new System.Drawing.Size(268, 22);
-            this.toolStripMenuItem13.Text = "Delete selected Item from Playlist";
-            this.toolStripMenuItem13.Click += new System.EventHandler(this.toolStripMenuItem13_Click);
+            this.itmDeletePlaylistItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.itmDeletePlaylistItem.Name = "itmDeletePlaylistItem";
+            this.itmDeletePlaylistItem.Size = new System.Drawing.Size(268, 22);
+            this.itmDeletePlaylistItem.Text = "Delete selected Item from Playlist";
+            this.itmDeletePlaylistItem.Click += new System.EventHandler(this.itmDeletePlaylistItem_Click);
             // 
             // pbMain
             // 

@@ -112,7 +112,7 @@ namespace CalviTec.Tests
                 ListBox list = ui.Get<ListBox>("lbPlaylist");
 
                 list.SelectedIndex = 1;
-                ui.Click("toolStripMenuItem13_Click");
+                ui.Click("itmDeletePlaylistItem_Click");
 
                 Assert.Equal(new[] { "a.png", "c.png" }, list.Items.Cast<string>());
                 Assert.DoesNotContain(b, ui.Files);

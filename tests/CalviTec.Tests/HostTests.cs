@@ -54,10 +54,10 @@ namespace CalviTec.Tests
             using (var hosts = new Hosts())
             using (var ui = new Ui())
             {
-                ui.Click("toolStripMenuItem1_Click_1");
+                ui.Click("itmHomepage_Click");
                 ui.Click("feedbackToolStripMenuItem_Click");
                 ui.Click("eMailToolStripMenuItem_Click");
-                ui.Click("toolStripMenuItem2_Click");
+                ui.Click("itmUploadImage_Click");
 
                 // The stand-in runs on its own, so the lines may come in any order.
                 Assert.Equal(new[] { "explorer http://photoapp.example/feedback.php", "explorer http://www.imageapp.example",
@@ -76,7 +76,7 @@ namespace CalviTec.Tests
                 var firstUse = new frmFirstUse();
                 firstUse.Show();
 
-                Ui.Invoke(firstUse, "button1_Click", null, EventArgs.Empty);
+                Ui.Invoke(firstUse, "btnStart_Click", null, EventArgs.Empty);
 
                 Assert.Contains(ui.Messages, m => m.Contains("'invhelper.exe' needs administrator privileges"));
                 Assert.Equal(new[] { "invhelper.exe ALL" }, hosts.Lines(1));

@@ -57,7 +57,7 @@ namespace CalviTec.Tests
                 var player = ui.Get<AxWindowsMediaPlayer>("wmpMain");
 
                 list.SelectedIndex = -1;
-                ui.Click("toolStripMenuItem13_Click");
+                ui.Click("itmDeletePlaylistItem_Click");
                 Assert.Equal(2, list.Items.Count);
                 Assert.Equal(2, player.currentPlaylist.count);
 
@@ -66,7 +66,7 @@ namespace CalviTec.Tests
                     .Invoke(list, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0) });
                 Application.DoEvents();
                 Assert.True(ui.Get<ContextMenuStrip>("menuPlaylistRightClick").Visible);
-                ui.Click("toolStripMenuItem13_Click");
+                ui.Click("itmDeletePlaylistItem_Click");
 
                 Assert.Equal(new[] { "a.mp3" }, list.Items.Cast<string>());
                 Assert.Equal(1, player.currentPlaylist.count);

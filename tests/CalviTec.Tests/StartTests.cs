@@ -18,7 +18,7 @@ namespace CalviTec.Tests
             {
                 frmFirstUse firstUse = Application.OpenForms.OfType<frmFirstUse>().Single();
                 Assert.Equal("CalviTec Initialization", firstUse.Text);
-                Ui.Invoke(firstUse, "button1_Click", null, EventArgs.Empty);
+                Ui.Invoke(firstUse, "btnStart_Click", null, EventArgs.Empty);
                 Assert.True(firstUse.IsDisposed);
 
                 ui.Main.Size = new Size(400, 300);
