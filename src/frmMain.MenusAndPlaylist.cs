@@ -160,11 +160,11 @@ namespace CalviTec
                 lbPlaylist = new ListBox();
                 // Resets the folder path the playlist rows are joined to, so it is set again for
                 // the new list.
-                wmpOldPath = "null";
+                playlistFolder = "null";
                 lbPlaylist.BorderStyle = BorderStyle.None;
                 lbPlaylist.Dock = DockStyle.Right;
                 // The playlist font size comes from the settings, in points.
-                lbPlaylist.Font = new Font("Verdana", (float)Properties.Settings.Default.playlistFontSize, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+                lbPlaylist.Font = new Font("Verdana", Properties.Settings.Default.playlistFontSize, FontStyle.Regular, GraphicsUnit.Point, 0);
                 lbPlaylist.ForeColor = Color.SteelBlue;
                 lbPlaylist.ItemHeight = 16;
                 lbPlaylist.Location = new Point(604, 25);
@@ -321,9 +321,8 @@ namespace CalviTec
             openedPic = wmpMain.currentMedia.sourceURL;
             if (lbPlaylist.Visible == true)
             {
-                object searchedfile = openedPic;
                 // A path not in the array gives -1, which leaves no row selected.
-                lbPlaylist.SelectedIndex = Array.IndexOf(FilesInDirectory, searchedfile);
+                lbPlaylist.SelectedIndex = Array.IndexOf(FilesInDirectory, openedPic);
             }
         }
 
@@ -743,10 +742,9 @@ namespace CalviTec
                         pbMain.Image = null;
                         File.Delete(openedPic);
                         FilesInDirectory = getFiles(OpenedFileThisTime.Directory.ToString(), "*.jpeg|*.jpg|*.gif|*.tif|*.png|*.bmp|*.ico", true);
-                        object searchedFileSet = openedPic;
                         // The deleted path is no longer in the new list, so BinarySearch returns a
                         // negative value. picForward starts from that value.
-                        ThisFileInIndex = Array.BinarySearch(FilesInDirectory, searchedFileSet);
+                        ThisFileInIndex = Array.BinarySearch(FilesInDirectory, openedPic);
                         picForward(false);
                     }
                     catch
@@ -766,15 +764,13 @@ namespace CalviTec
                         if (mode == 2)
                         {
                             FilesInDirectory = getFiles(OpenedFileThisTime.Directory.ToString(), "*.mp3|*.wma|*.wav|*.m4a", true);
-                            object searchedFileSet = openFile.FileName;
-                            ThisFileInIndex = Array.BinarySearch(FilesInDirectory, searchedFileSet);
+                            ThisFileInIndex = Array.BinarySearch(FilesInDirectory, openFile.FileName);
                             openAudio(null);
                         }
                         else if (mode == 3)
                         {
                             FilesInDirectory = getFiles(OpenedFileThisTime.Directory.ToString(), "*.mp4|*.wmv|*.avi|*.mpg|*.mov|*.m4v|*.webm", true);
-                            object searchedFileSet = openFile.FileName;
-                            ThisFileInIndex = Array.BinarySearch(FilesInDirectory, searchedFileSet);
+                            ThisFileInIndex = Array.BinarySearch(FilesInDirectory, openFile.FileName);
                             openVideo(null);
                         }
 
@@ -817,7 +813,7 @@ namespace CalviTec
                 string selectedfile = lbPlaylist.SelectedItem.ToString();
                 // The full path is rebuilt from the playlist's folder and the row name, because
                 // rows show only file names.
-                OpenedFileThisTime = new FileInfo((wmpOldPath + Path.DirectorySeparatorChar + selectedfile));
+                OpenedFileThisTime = new FileInfo((playlistFolder + Path.DirectorySeparatorChar + selectedfile));
                 // The index is read before removal so it matches the position in the player's
                 // playlist. This relies on both lists being in the same order.
                 fileindex = Array.IndexOf(FilesInDirectory, OpenedFileThisTime.ToString());

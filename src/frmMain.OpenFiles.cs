@@ -267,10 +267,10 @@ namespace CalviTec
 		
 		
 		/// <summary>
-		/// zusatzfürXML true saves only the window, position, pending edit and volume. It skips the
+		/// forXML true saves only the window, position, pending edit and volume. It skips the
 		/// playlist and does not call Settings.Save.
 		/// </summary>
-		private void savesettingsetc(bool zusatzfürXML)
+		private void savesettingsetc(bool forXML)
 		{
 			// In developer mode nothing is written.
 			if(!developerMode)
@@ -330,24 +330,24 @@ namespace CalviTec
 				//Save volume
 				CalviTec.Properties.Settings.Default.playVolume = wmpMain.settings.volume;
 				
-				if(!zusatzfürXML){
+				if(!forXML){
 				
 					// Save Playlist as ArrayList
-					ArrayList savAltdynL = new ArrayList();
+					ArrayList savedPlaylist = new ArrayList();
 					if(lbPlaylist.Visible == true)
 					{					
-						foreach (object ObjekList in lbPlaylist.Items){
-							savAltdynL.Add(ObjekList);
+						foreach (object item in lbPlaylist.Items){
+							savedPlaylist.Add(item);
 						}
 						
-						CalviTec.Properties.Settings.Default.playlist = savAltdynL;
+						CalviTec.Properties.Settings.Default.playlist = savedPlaylist;
 						
 						CalviTec.Properties.Settings.Default.mode = mode;
 						// The folder value NONE1 blocks folder memory. In that case the playlist
 						// that was just built is cleared instead of being kept.
 						if(CalviTec.Properties.Settings.Default.playlistFolder != "NONE1")
 						{
-							CalviTec.Properties.Settings.Default.playlistFolder = wmpOldPath;
+							CalviTec.Properties.Settings.Default.playlistFolder = playlistFolder;
 						}
 						else
 						{
@@ -490,11 +490,8 @@ namespace CalviTec
 		// FULL SCREEN
 		//***************************************************
 		private void fullScreen(){
-			// onFullScreen is always false, so only isFullScreen decides which way this toggles.
-			bool onFullScreen = false;
-			
 			// Nothing changed yet
-			if(isFullScreen == false && onFullScreen == false){
+			if(isFullScreen == false){
 				
 				// The size and position are saved before the border is removed, so restoring
 				// brings back the old window.
@@ -663,11 +660,9 @@ namespace CalviTec
 				// C:\Foo\
 			// filter ... find these types
 				// *.txt
-			string[] allfiles;
 			// Each pattern separated by "|" is queried on its own. The results are then merged,
 			// and only the top folder is searched.
-			allfiles = filter.Split('|');
-			foreach (var fileFilter in allfiles)
+			foreach (var fileFilter in filter.Split('|'))
 			{
 				files.AddRange(Directory.GetFiles(sourceFolder, fileFilter));
 			}
@@ -685,7 +680,7 @@ namespace CalviTec
 					lbPlaylist.Items.Add(fInfo.Name);
 				}
 				// The folder is remembered so that it can be saved as playlistFolder on exit.
-				wmpOldPath = sourceFolder;
+				playlistFolder = sourceFolder;
 			}
 			return files.ToArray();
 		}
@@ -696,14 +691,12 @@ namespace CalviTec
 		public void ExecuteParams(){	
 			
 			// Index 0 holds the program path, so the loop starts at 1.
-			string[] args = null;
-			args = Environment.GetCommandLineArgs();
+			string[] args = Environment.GetCommandLineArgs();
 			
 			// AGAIN
 			for(int i = 1; i <= (args.Length - 1); i++){
 
-				string arg = args[i];
-				string arg2 = null;
+				string filePath = null;
 				
 				// All arguments are joined with single spaces. This rebuilds a path that was split
 				// at its spaces when it was passed without quotes. The outer loop repeats the same
@@ -712,15 +705,15 @@ namespace CalviTec
 					
 					// AGAIN
 					if(i2 == 1){
-						arg2 = args[1];
+						filePath = args[1];
 					}
 					else if(i2 > 1){
-						arg2 = arg2 + " " + args[i2];
+						filePath = filePath + " " + args[i2];
 					}
 				}
 				
-				openFile.FileName = arg2;
-				openedPic = arg2;
+				openFile.FileName = filePath;
+				openedPic = filePath;
 				
 				try{
 					
@@ -891,17 +884,17 @@ namespace CalviTec
 				lblPlaceholder7.Visible = true;
 				lblPlaceholder9.Visible = false;
 			}else{
-				WMPLib.IWMPPlaylist IWMPListPlaylist;
-				WMPLib.IWMPMedia Media;
+				WMPLib.IWMPPlaylist playlist;
+				WMPLib.IWMPMedia media;
 
 				// FilesInDirectory must already be filled. Each file is added in the sorted order.
-				IWMPListPlaylist = wmpMain.playlistCollection.newPlaylist("Current Playlist");
-				foreach (string AktItem in FilesInDirectory){
-					Media = wmpMain.newMedia((AktItem));
-					IWMPListPlaylist.appendItem(Media);
+				playlist = wmpMain.playlistCollection.newPlaylist("Current Playlist");
+				foreach (string fileInPath in FilesInDirectory){
+					media = wmpMain.newMedia(fileInPath);
+					playlist.appendItem(media);
 				}
 				
-				wmpMain.currentPlaylist = IWMPListPlaylist;
+				wmpMain.currentPlaylist = playlist;
 			}
 		}
 	}

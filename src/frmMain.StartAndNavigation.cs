@@ -113,7 +113,7 @@ namespace CalviTec
                     {
                         lbPlaylist.Items.Add(item);
                     }
-                    wmpOldPath = Settings.Default.playlistFolder;
+                    playlistFolder = Settings.Default.playlistFolder;
                     lbPlaylistActivate();
                     mode = Properties.Settings.Default.mode;
                 }
@@ -168,10 +168,8 @@ namespace CalviTec
                 Settings.Default.startmaximized = Convert.ToBoolean(readValue("startmaximized"));
                 Settings.Default.slideduration = Convert.ToInt32(readValue("slideduration"));
                 Settings.Default.autoOriSize = Convert.ToBoolean(readValue("autoOriSize"));
-                string winSize = readValue("windowsize");
-                string[] stringData = winSize.Split(';');
-                Size dataData = new Size(Convert.ToInt32(stringData[0]), Convert.ToInt32(stringData[1]));
-                Settings.Default.windowsize = dataData;
+                string[] sizeParts = readValue("windowsize").Split(';');
+                Settings.Default.windowsize = new Size(Convert.ToInt32(sizeParts[0]), Convert.ToInt32(sizeParts[1]));
                 Settings.Default.playListImages = Convert.ToInt32(readValue("playListImages"));
                 Settings.Default.playVolume = Convert.ToInt32(readValue("playVolume"));
                 Settings.Default.playlistLength = Convert.ToInt32(readValue("playlistLength"));
@@ -185,10 +183,8 @@ namespace CalviTec
                 Settings.Default.uploadService = readValue("uploadService");
                 Settings.Default.showFrame = Convert.ToInt32(readValue("showFrame"));
                 Settings.Default.printStandard = Convert.ToInt32(readValue("printStandard"));
-                winSize = readValue("fixedScreenPos");
-                string[] stringFixedPoint = winSize.Split(';');
-                Point dataFixedPoint = new Point(Convert.ToInt32(stringFixedPoint[0]), Convert.ToInt32(stringFixedPoint[1]));
-                Settings.Default.fixedScreenPos = dataFixedPoint;
+                string[] pointParts = readValue("fixedScreenPos").Split(';');
+                Settings.Default.fixedScreenPos = new Point(Convert.ToInt32(pointParts[0]), Convert.ToInt32(pointParts[1]));
                 Settings.Default.showButtons = Convert.ToBoolean(readValue("showButtons"));
                 Settings.Default.installedCodecs = Convert.ToBoolean(readValue("installedCodecs"));
                 Settings.Default.firstStart = Convert.ToBoolean(readValue("firstStart"));
@@ -387,7 +383,7 @@ namespace CalviTec
                         switch (reader.Name)
                         {
                             case "description":
-                                serverDescription = (reader.ReadString());
+                                serverDescription = reader.ReadString();
                                 break;
                             case "versionmajor":
                                 serverMajor = Convert.ToInt32(reader.ReadString());
@@ -524,20 +520,19 @@ namespace CalviTec
             try
             {
                 string currentName = lbPlaylist.SelectedItem.ToString();
-                openedPic = wmpOldPath + Path.DirectorySeparatorChar + currentName;
-                OpenedFileThisTime = new FileInfo(wmpOldPath + Path.DirectorySeparatorChar + currentName);
-                FileInfo file = new FileInfo(OpenedFileThisTime.Directory.ToString() + Path.DirectorySeparatorChar + currentName);
+                openedPic = playlistFolder + Path.DirectorySeparatorChar + currentName;
+                OpenedFileThisTime = new FileInfo(playlistFolder + Path.DirectorySeparatorChar + currentName);
                 if (mode == 1)
                 {
                     List<String> list = new List<string>();
                     foreach (String item in lbPlaylist.Items)
                     {
-                        list.Add(wmpOldPath + Path.DirectorySeparatorChar + item);
+                        list.Add(playlistFolder + Path.DirectorySeparatorChar + item);
                     }
                     FilesInDirectory = list.ToArray();
-                    var x = OpenedFileThisTime.Directory.ToString() + Path.DirectorySeparatorChar + currentName;
-                    ThisFileInIndex = Array.BinarySearch(FilesInDirectory, x);
-                    lbPlaylist.SelectedIndex = Array.BinarySearch(FilesInDirectory, x);
+                    var selectedFile = OpenedFileThisTime.Directory.ToString() + Path.DirectorySeparatorChar + currentName;
+                    ThisFileInIndex = Array.BinarySearch(FilesInDirectory, selectedFile);
+                    lbPlaylist.SelectedIndex = Array.BinarySearch(FilesInDirectory, selectedFile);
                     openImage(OpenedFileThisTime.Directory.ToString() + Path.DirectorySeparatorChar + currentName);
                 }
                 else if (mode == 3)
@@ -545,12 +540,12 @@ namespace CalviTec
                     List<String> list = new List<string>();
                     foreach (String item in lbPlaylist.Items)
                     {
-                        list.Add(wmpOldPath + Path.DirectorySeparatorChar + item);
+                        list.Add(playlistFolder + Path.DirectorySeparatorChar + item);
                     }
                     FilesInDirectory = list.ToArray();
-                    var x = OpenedFileThisTime.Directory.ToString() + Path.DirectorySeparatorChar + currentName;
-                    ThisFileInIndex = Array.BinarySearch(FilesInDirectory, x);
-                    lbPlaylist.SelectedIndex = Array.BinarySearch(FilesInDirectory, x);
+                    var selectedFile = OpenedFileThisTime.Directory.ToString() + Path.DirectorySeparatorChar + currentName;
+                    ThisFileInIndex = Array.BinarySearch(FilesInDirectory, selectedFile);
+                    lbPlaylist.SelectedIndex = Array.BinarySearch(FilesInDirectory, selectedFile);
                     openAudio(OpenedFileThisTime.Directory.ToString() + Path.DirectorySeparatorChar + currentName);
                 }
                 else if (mode == 2)
@@ -558,12 +553,12 @@ namespace CalviTec
                     List<String> list = new List<string>();
                     foreach (String item in lbPlaylist.Items)
                     {
-                        list.Add(wmpOldPath + Path.DirectorySeparatorChar + item);
+                        list.Add(playlistFolder + Path.DirectorySeparatorChar + item);
                     }
                     FilesInDirectory = list.ToArray();
-                    var x = OpenedFileThisTime.Directory.ToString() + Path.DirectorySeparatorChar + currentName;
-                    ThisFileInIndex = Array.BinarySearch(FilesInDirectory, x);
-                    lbPlaylist.SelectedIndex = Array.BinarySearch(FilesInDirectory, x);
+                    var selectedFile = OpenedFileThisTime.Directory.ToString() + Path.DirectorySeparatorChar + currentName;
+                    ThisFileInIndex = Array.BinarySearch(FilesInDirectory, selectedFile);
+                    lbPlaylist.SelectedIndex = Array.BinarySearch(FilesInDirectory, selectedFile);
                     openVideo(OpenedFileThisTime.Directory.ToString() + Path.DirectorySeparatorChar + currentName);
                 }
                 else

@@ -76,9 +76,8 @@ namespace CalviTec
             // The playlist always starts at the first file in FilesInDirectory. Stepping next()
             // ThisFileInIndex times brings playback to the opened file. With index 3, next() runs
             // three times and the list box selects row 3.
-            int indexOfCurrent = ThisFileInIndex;
             int i = 0;
-            for (; i < indexOfCurrent; i++)
+            for (; i < ThisFileInIndex; i++)
             {
                 wmpMain.Ctlcontrols.next();
             }
@@ -211,7 +210,7 @@ namespace CalviTec
                 tsMain.Font = customFont;
                 tsTools.Font = customFont;
                 this.Font = customFont;
-                this.lbPlaylist.Font = new Font(Settings.Default.globalFont, (float)Settings.Default.playlistFontSize);
+                this.lbPlaylist.Font = new Font(Settings.Default.globalFont, Settings.Default.playlistFontSize);
             }
             else if (starting == false)
             {
@@ -228,7 +227,7 @@ namespace CalviTec
                 tsMain.Font = customFont;
                 this.Font = customFont;
                 tsTools.Font = customFont;
-                this.lbPlaylist.Font = new Font(Settings.Default.globalFont, (float)Settings.Default.playlistFontSize);
+                this.lbPlaylist.Font = new Font(Settings.Default.globalFont, Settings.Default.playlistFontSize);
             }
         }
 
@@ -246,7 +245,7 @@ namespace CalviTec
             lbPlaylist.Size = new Size(Settings.Default.playlistLength, 0);
             // This sets Verdana, but setFont(false) below replaces it with the configured family,
             // so the order of these calls matters.
-            lbPlaylist.Font = new Font("Verdana", (float)Settings.Default.playlistFontSize);
+            lbPlaylist.Font = new Font("Verdana", Settings.Default.playlistFontSize);
             changeButtonLocation(false);
             setToolbar(false);
             setFont(false);
@@ -490,7 +489,7 @@ namespace CalviTec
 
                 // The interval is read again on every start or stop, so a changed slideduration
                 // takes effect at the next start. Timer.Interval must be greater than 0.
-                tmrSlideshow.Interval = Convert.ToInt32(Settings.Default.slideduration);
+                tmrSlideshow.Interval = Settings.Default.slideduration;
                 if (slideshow == true)
                 {
                     btnRandomSlideshow.Visible = false;

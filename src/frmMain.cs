@@ -177,7 +177,7 @@ namespace CalviTec
         bool resizedStatus = false;
         bool zoomedStatus = false;
         bool isFullScreen = false;
-        string wmpOldPath = "";
+        string playlistFolder = "";
         /// <summary>
         /// This starts at (0,0) like the other Point fields, so a stored location cannot be told
         /// apart from one that was never set.
